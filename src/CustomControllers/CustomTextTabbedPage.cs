@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+
+
+namespace AfterLife.CustomControllers
+{
+    /// <summary>
+    /// Subclass kept as its own type so a platform renderer can target it.
+    /// </summary>
+    public class CustomTextTabbedPage:TabbedPage
+    {
+        public CustomTextTabbedPage()
+        {
+
+        }
+    }
+}

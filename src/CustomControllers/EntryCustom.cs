@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace AfterLife.CustomControllers
+{
+    /// <summary>
+    /// Subclass kept as its own type so a platform renderer can target it.
+    /// </summary>
+    public class EntryCustom: Entry
+    {
+        public EntryCustom()
+        {
+        }
+    }
+}
