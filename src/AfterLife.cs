@@ -30,12 +30,8 @@ namespace AfterLife
 
         public static string DefaultProfile
         {
-            get => ConfigurationManager.AppSettings["DefaultProfile"];
-            set
-            {
-                ConfigurationManager.AppSettings["DefaultProfile"] = value;
-                UpdateSetting("DefaultProfile", value);
-            }
+            get => con.AppSettings.Settings["DefaultProfile"].Value;
+            set => UpdateSetting("DefaultProfile", value);
         }
 
         /// <summary>
@@ -84,19 +80,16 @@ namespace AfterLife
         {
             profiles.Add(name, new Profile(name, xUID));
             OnProfileUpdate.Invoke();
-            NameValueCollection ids = ConfigurationManager.AppSettings;
-            ids["Profiles"] += $";{name};{xUID}";
-            UpdateSetting("Profiles", ConfigurationManager.AppSettings["Profiles"]);
+            UpdateSetting("Profiles", con.AppSettings.Settings["Profiles"].Value + $";{name};{xUID}");
         }
 
         public static void RemoveProfile(string name)
         {
             profiles.Remove(name);
             OnProfileUpdate.Invoke();
-            string curr = ConfigurationManager.AppSettings["Profiles"];
-            int index = curr.IndexOf(name);
-            ConfigurationManager.AppSettings["Profiles"] = (curr.Substring(0, index) + curr.Substring(index + name.Length + 17)).TrimEnd(';').Replace(";;", ";");
-            UpdateSetting("Profiles", ConfigurationManager.AppSettings["Profiles"]);
+            string curr = con.AppSettings.Settings["Profiles"].Value;
+            int index = (";" + curr).IndexOf($";{name};");
+            UpdateSetting("Profiles", (curr.Substring(0, index) + curr.Substring(index + name.Length + 17)).TrimEnd(';').Replace(";;", ";"));
         }
 
         /// <summary>
