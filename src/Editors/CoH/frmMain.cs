@@ -139,6 +139,7 @@ namespace AfterLife.Editors.CoH {
                         // every control from campaign 0. It must run before startup is cleared at
                         // the next line but one.
                         cboCampaign.SelectedIndex = 0;
+                        cboCampaign_SelectedIndexChanged(sender, e); // no event when 0 was already selected
                         SetAllControls(true);
                         startup = false;
                     } catch (Exception err) {
@@ -296,8 +297,9 @@ namespace AfterLife.Editors.CoH {
         private void cboUnit_SelectedIndexChanged(object sender, EventArgs e) {
             // Matches by display name, so the first unit with that name is the one edited.
             u = Array.Find(c.Units, x => x.Name == cboUnit.SelectedItem.ToString());
+            int level = u.Level; // the lock handler below may write level 1 to u
             ckbUnitUnlocked.Checked = u.Unlocked;
-            cboUnitLv.SelectedIndex = u.Level - 1;
+            cboUnitLv.SelectedIndex = level - 1;
             // Setting SelectedIndex raises the event only if the index changes, so the handler is
             // called directly. This ensures numUnitXP.Maximum belongs to this unit before the XP
             // clamp below.
