@@ -13,7 +13,7 @@ namespace AfterLife.API {
     {
         #region URLS
 
-        public static readonly string UrlBase = "https://api.service.example/api";
+        public static readonly string UrlBase = System.Environment.GetEnvironmentVariable("AFTERLIFE_API_URL")?.TrimEnd('/') ?? "https://api.service.example/api";
         public static readonly string ResetSenhaUrl = $"{UrlBase}/password";
         public static readonly string LoginUrl = $"{UrlBase}/login";
         public static readonly string RefreshUrl = $"{UrlBase}/refresh";

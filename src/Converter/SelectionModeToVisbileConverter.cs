@@ -2,6 +2,7 @@ using Syncfusion.ListView.XForms;
 using System;
 using System.Globalization;
 using Xamarin.Forms;
+using SelectionMode = Syncfusion.ListView.XForms.SelectionMode;
 
 namespace AfterLife.Converter
 {

@@ -1,6 +1,5 @@
 using AfterLife.Helpers;
 using AfterLife.Models.Steps;
-using AfterLife.Views.Segredos;
 using Xamarin.Forms;
 
 namespace AfterLife.ViewModels.PrimeiroAcesso

@@ -6,7 +6,6 @@ using Plugin.DeviceInfo;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using AfterLife.Views.Segredos;
 using Xamarin.Forms;
 
 namespace AfterLife.ViewModels.Registro

@@ -1,0 +1,12 @@
+// Stand-in for Syncfusion SfListView (not served by any registry); this issue needs only its
+// selection modes. MultiSelect and Multiple are the same mode under the two names the app uses.
+namespace Syncfusion.ListView.XForms
+{
+    public enum SelectionMode
+    {
+        None = 0,
+        Single = 1,
+        Multiple = 2,
+        MultiSelect = Multiple,
+    }
+}
