@@ -1,0 +1,69 @@
+using Acr.UserDialogs;
+using AfterLife;
+using AfterLife.Helpers;
+using ApiServer;
+using Microsoft.AspNetCore.Builder;
+using MobileHost;
+using Xamarin.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AfterLife.Mobile.Tests;
+
+/// <summary>
+/// The API stand-in on a free loopback port, and the stand-in phone's UI thread, for all tests.
+/// </summary>
+public sealed class Phone : IDisposable
+{
+    public Store Store { get; } = new();
+    readonly WebApplication server;
+    StringWriter screen;
+
+    public Phone()
+    {
+        server = Api.Build(new[] { "--urls", "http://127.0.0.1:0" }, Store);
+        server.StartAsync().GetAwaiter().GetResult();
+        Environment.SetEnvironmentVariable("AFTERLIFE_API_URL", server.Urls.First());
+        MainThread.StartLoop();
+        HeadlessPlatform.Init();
+    }
+
+    /// <summary>Starts the app as a fresh phone would; dialog questions get the answer lines given.</summary>
+    public App Start(string answers = "", bool keepProperties = false)
+    {
+        screen = new StringWriter();
+        UserDialogs.Instance = new ConsoleUserDialogs(new StringReader(answers), TextWriter.Synchronized(screen));
+        return Ui(() =>
+        {
+            if (!keepProperties) PropertiesStore.Clear();
+            UsuarioLogado.UsuarioModel = null;
+            return new App("test-device");
+        });
+    }
+
+    /// <summary>What the dialogs have shown since Start.</summary>
+    public string Dialogs => screen.ToString();
+
+    public T Ui<T>(Func<T> func) => MainThread.Invoke(func);
+    public void Ui(Action action) => MainThread.Invoke(action);
+
+    /// <summary>Waits (up to 10 s) until the condition, read on the UI thread, holds.</summary>
+    public void Until(Func<bool> condition, string what)
+    {
+        for (var end = DateTime.UtcNow.AddSeconds(10); DateTime.UtcNow < end; Thread.Sleep(20))
+            if (Ui(condition)) return;
+        throw new TimeoutException($"never: {what}\ndialogs:\n{Dialogs}");
+    }
+
+    /// <summary>The page the user sees under any modal.</summary>
+    public Page Current => Ui(() => ((NavigationPage)Application.Current.MainPage).CurrentPage);
+
+    public User AddUser(string email, string password)
+    {
+        var user = new User { first_name = "Ana", last_name = "Lima", email = email, password = password, birth_date = "02/03/1991" };
+        lock (Store) Store.Users.Add(user);
+        return user;
+    }
+
+    public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
+}
