@@ -92,7 +92,7 @@ public static class Screen
     static void Toolbar(Page page, List<string> lines)
     {
         foreach (var item in page.ToolbarItems)
-            Add(lines, $"Toolbar \"{(string.IsNullOrEmpty(item.Text) ? item.IconImageSource?.ToString() : item.Text)}\"",
+            Add(lines, $"Toolbar \"{(string.IsNullOrEmpty(item.Text) ? (item.IconImageSource as FileImageSource)?.File : item.Text)}\"",
                 _ => ((IMenuItemController)item).Activate());
     }
 
