@@ -27,6 +27,9 @@ public class Store
     public Dictionary<string, string> Tokens { get; } = new();
     /// <summary>E-mails a password reset was sent to, oldest first.</summary>
     public List<string> PasswordResets { get; } = new();
+    public List<Secret> Secrets { get; } = new();
+    /// <summary>Stored files (cover images and lines) by their download id.</summary>
+    public Dictionary<string, StoredFile> Files { get; } = new();
 
     public User FindByEmail(string email) =>
         Users.FirstOrDefault(u => string.Equals(u.email, email?.Trim(), StringComparison.OrdinalIgnoreCase));

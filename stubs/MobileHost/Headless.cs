@@ -94,6 +94,7 @@ public class HeadlessPlatform : IPlatformServices
         Device.Info = new HeadlessDeviceInfo();
         DependencyService.Register<IDeserializer, PropertiesStore>();
         DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+        DependencyService.Register<AfterLife.Services.IAudioPlayer, ConsoleAudioPlayer>();
     }
 
     public bool IsInvokeRequired => Thread.CurrentThread != MainThread.Thread;

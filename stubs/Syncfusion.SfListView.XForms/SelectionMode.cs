@@ -1,5 +1,5 @@
-// Stand-in for Syncfusion SfListView (not served by any registry); this issue needs only its
-// selection modes. MultiSelect and Multiple are the same mode under the two names the app uses.
+// Stand-in for Syncfusion SfListView (not served by any registry): its selection modes.
+// MultiSelect and Multiple are the same mode under the two names the app uses.
 namespace Syncfusion.ListView.XForms
 {
     public enum SelectionMode
