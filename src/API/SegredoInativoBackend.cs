@@ -68,6 +68,25 @@ namespace AfterLife.API
         }
 
         /// <summary>
+        /// Deletes a trashed secret for good. The reply is read but not examined, as in Restaurar.
+        /// </summary>
+        public static void Excluir(SegredoModel model)
+        {
+            var tokenStorage = Application.Current.Properties["TokenAPI"] as string;
+
+            var client = new HttpClient
+            {
+                Timeout = new TimeSpan(0, 5, 0)
+            };
+            client.DefaultRequestHeaders.Add("Accept", "application/json");
+            client.DefaultRequestHeaders
+                .TryAddWithoutValidation("Authorization", string.Format("Bearer {0}", tokenStorage));
+
+            var result = client.DeleteAsync($"{URLs.SegredoUrl}/{model.uuid}").Result.Content
+                .ReadAsStringAsync().Result;
+        }
+
+        /// <summary>
         /// Loads a secret's messages from the lifebox endpoint and downloads every non-text
         /// attachment before returning. Any exception while parsing or downloading yields an empty
         /// list.

@@ -70,6 +70,15 @@ namespace Acr.UserDialogs
             return this;
         }
 
+        /// <summary>Bottom sheet or centred list: one list of lines on the console either way.</summary>
+        public bool UseBottomSheet { get; set; }
+
+        public ActionSheetConfig SetUseBottomSheet(bool useBottomSheet)
+        {
+            UseBottomSheet = useBottomSheet;
+            return this;
+        }
+
         public ActionSheetConfig SetCancel(string text = "Cancel", Action action = null)
         {
             Cancel = new ActionSheetOption(text, action, null);

@@ -92,6 +92,25 @@ public static class Secrets
             }
         });
 
+        app.MapGet("/secret/trashed", (HttpRequest request) =>
+        {
+            lock (store)
+                return store.UserOf(request) is { } user
+                    ? Results.Json(store.Secrets.Where(s => s.owner == user.uuid && s.status == "trashed").Select(s => Json(store, s)))
+                    : Unauthenticated;
+        });
+
+        app.MapPost("/secret/{id:guid}/restore", (HttpRequest request, Guid id) =>
+        {
+            lock (store)
+            {
+                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (Find(store, user, id) is not { } secret) return NotFound;
+                secret.status = "active";
+                return Results.Json(new { model = Json(store, secret), status = "success" });
+            }
+        });
+
         app.MapGet("/secret/{id:guid}/message", (HttpRequest request, Guid id) =>
         {
             lock (store)

@@ -95,6 +95,8 @@ public class HeadlessPlatform : IPlatformServices
         DependencyService.Register<IDeserializer, PropertiesStore>();
         DependencyService.Register<ISystemResourcesProvider, SystemResources>();
         DependencyService.Register<AfterLife.Services.IAudioPlayer, ConsoleAudioPlayer>();
+        DependencyService.Register<XLabs.Platform.Services.Geolocation.IGeolocator, XLabs.Platform.Services.Geolocation.EnvironmentGeolocator>();
+        XLabs.Ioc.Resolver.SetResolver(new XLabs.Ioc.SimpleContainer().Register<XLabs.Platform.Device.IDevice>(new XLabs.Platform.Device.HostDevice()).GetResolver());
     }
 
     public bool IsInvokeRequired => Thread.CurrentThread != MainThread.Thread;

@@ -35,6 +35,7 @@ namespace AfterLife.Models.Segredo
         public ICommand ReproducePauseCommand { get; set; }
         public ICommand MenuContextMessageCommand { get; set; }
         public ICommand OpenFileCommand { get; set; }
+        public ICommand MostrarMapaDesbloqueio { get; set; }
 
         public bool IsDownloading { get; set; }
         public int Progress { get; set; }
@@ -94,6 +95,7 @@ namespace AfterLife.Models.Segredo
             Sequencia = 0;
 
             OpenFileCommand = new Command(OpenFile);
+            MostrarMapaDesbloqueio = new Command(MostrarMapaCaminho);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using AfterLife.Helpers;
 using AfterLife.Models.Segredo;
-using AfterLife.Views.Group;
 using Xamarin.Forms;
 
 namespace AfterLife.ViewModels.Group

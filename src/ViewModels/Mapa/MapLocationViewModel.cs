@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
+using XLabs.Platform.Services;
 using XLabs.Platform.Services.Geolocation;
 using Position = Xamarin.Forms.Maps.Position;
 
@@ -61,7 +62,7 @@ namespace AfterLife.ViewModels.Mapa
         {
             var pin = ViewMap.Pins.LastOrDefault();
             if (pin == null) return;
-            var destino = new XLabs.Platform.Services.Geolocation.Position { Latitude = pin.Position.Latitude, Longitude = pin.Position.Longitude };
+            var destino = new XLabs.Platform.Services.Position { Latitude = pin.Position.Latitude, Longitude = pin.Position.Longitude };
             var uri = Device.OnPlatform(destino.ToAppleMaps(), destino.ToGoogleMaps(), destino.DriveToLink("Driving instructions"));
             await Resolver.Resolve<IDevice>().LaunchUriAsync(uri);
         }

@@ -5,7 +5,6 @@ using AfterLife.Services;
 using AfterLife.Views.Angels;
 using AfterLife.Views.Grupos;
 using AfterLife.Views.Home;
-using AfterLife.Views.Preferences;
 using AfterLife.Views.Secrets;
 using AfterLife.Views.Trash;
 using Plugin.FilePicker;

@@ -1,7 +1,6 @@
 using AfterLife.API;
 using AfterLife.Helpers;
 using AfterLife.Models.Segredo;
-using AfterLife.Views.Segredos;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

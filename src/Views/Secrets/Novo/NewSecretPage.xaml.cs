@@ -1,11 +1,7 @@
 using AfterLife.CustomControllers.DragListView;
-using AfterLife.Interfaces;
 using AfterLife.Models.Segredo;
-using AfterLife.Utils;
-using AfterLife.Views.Anjos.NovaMensagem;
 using System;
 using AfterLife.ViewModels.Segredos;
-using AfterLife.Views.Anjos.Selecionar;
 using Acr.UserDialogs;
 using Plugin.AudioRecorder;
 using Plugin.DeviceInfo;

@@ -1,0 +1,142 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Acr.UserDialogs;
+using AfterLife.API;
+using AfterLife.Helpers;
+using AfterLife.Models.Segredo;
+using Xamarin.Forms;
+
+namespace AfterLife.ViewModels.Trash
+{
+    /// <summary>
+    /// Behind TrashPage: the trashed secrets, and the header whose confirm button restores the
+    /// selected ones (IsSelected) or deletes them for good.
+    /// </summary>
+    public class TrashViewModel : ObservableObject
+    {
+        private bool _headerVisible;
+        private bool _restaurar;
+
+        public ObservableRangeCollection<SegredoModel> ListaSegredos { get; set; }
+        public string ConfirmButtonLabel { get; set; }
+        public Color FontColor { get; set; }
+        public ICommand ConfirmButtonCommand { get; set; }
+        /// <summary>Set by the page: switches its list in or out of multi-select.</summary>
+        public Action ToggleSelect { get; set; }
+
+        public bool HeaderVisible
+        {
+            get { return _headerVisible; }
+            set
+            {
+                _headerVisible = value;
+                OnPropertyChanged("HeaderVisible");
+                OnPropertyChanged("HeaderSize");
+            }
+        }
+
+        public double HeaderSize { get { return HeaderVisible ? 45 : 0; } }
+
+        public TrashViewModel()
+        {
+            ConfirmButtonCommand = new Command(Confirmar);
+            RefreshPage();
+        }
+
+        public void SetarHeaderExclusao()
+        {
+            _restaurar = false;
+            ConfirmButtonLabel = "Delete";
+            FontColor = Color.Red;
+            OnPropertyChanged("ConfirmButtonLabel");
+            OnPropertyChanged("FontColor");
+            HeaderVisible = true;
+        }
+
+        public void SetarHeaderRestauracao()
+        {
+            _restaurar = true;
+            ConfirmButtonLabel = "Restore";
+            FontColor = Color.FromHex("#00CCFF");
+            OnPropertyChanged("ConfirmButtonLabel");
+            OnPropertyChanged("FontColor");
+            HeaderVisible = true;
+        }
+
+        /// <summary>
+        /// Acts on the selected secrets only; with none selected, nothing changes.
+        /// </summary>
+        async void Confirmar()
+        {
+            var selecionados = ListaSegredos?.Where(a => a.IsSelected).ToList();
+            if (selecionados == null || !selecionados.Any())
+                return;
+
+            try
+            {
+                UserDialogs.Instance.ShowLoading(_restaurar ? "Restaurando" : "Excluindo");
+                await Task.Run(() =>
+                {
+                    foreach (var segredo in selecionados)
+                    {
+                        if (_restaurar)
+                            SegredoInativoBackend.Restaurar(segredo);
+                        else
+                            SegredoInativoBackend.Excluir(segredo);
+                    }
+                });
+                UserDialogs.Instance.HideLoading();
+            }
+            catch (Exception)
+            {
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.ShowError("Ocorreu um erro. Tente novamente mais tarde", 2000);
+            }
+
+            HeaderVisible = false;
+            ToggleSelect?.Invoke();
+            RefreshPage();
+        }
+
+        /// <summary>
+        /// "Clean all trash": every trashed secret is deleted for good.
+        /// </summary>
+        public async void RemoverTodos()
+        {
+            var todos = ListaSegredos?.ToList();
+            if (todos == null || !todos.Any())
+                return;
+
+            try
+            {
+                UserDialogs.Instance.ShowLoading("Excluindo");
+                await Task.Run(() => todos.ForEach(SegredoInativoBackend.Excluir));
+                UserDialogs.Instance.HideLoading();
+            }
+            catch (Exception)
+            {
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.ShowError("Ocorreu um erro. Tente novamente mais tarde", 2000);
+            }
+
+            RefreshPage();
+        }
+
+        public async void RefreshPage()
+        {
+            try
+            {
+                await Task.Run(() =>
+                {
+                    ListaSegredos = new ObservableRangeCollection<SegredoModel>(SegredoInativoBackend.GetAll());
+                });
+                OnPropertyChanged("ListaSegredos");
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}
