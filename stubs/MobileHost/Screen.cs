@@ -10,7 +10,7 @@ public static class Screen
 {
     static readonly List<(string Text, Action<string> Act)> controls = new();
 
-    public const string Help = "commands: tap N | type N TEXT | swipe [back] | tab N | back | show | quit   (a bare N taps N)";
+    public const string Help = "commands: tap N | type N TEXT | swipe [back] | tab N | back | show | quit   (a bare N taps N; tapping an entry presses Enter in it)";
 
     /// <summary>The page on top: the last modal, else the main page.</summary>
     public static Page Shown()
@@ -66,7 +66,16 @@ public static class Screen
                 break;
             case Entry entry:
                 Add(lines, $"Entry \"{entry.Placeholder}\": {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}",
-                    text => entry.Text = text);
+                    text => { if (text == null) entry.SendCompleted(); else entry.Text = text; });
+                return;
+            case ListView list:
+                var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+                for (var n = 0; n < cells.Count; n++)
+                {
+                    var (index, cell) = (n, cells[n]);
+                    Add(lines, $"row {index + 1}", _ => list.NotifyRowTapped(index, cell));
+                    if (cell is ViewCell row) Describe(row.View, lines);
+                }
                 return;
             case DatePicker picker:
                 Add(lines, $"Date: {picker.Date:yyyy-MM-dd}", text => picker.Date = DateTime.Parse(text));
