@@ -25,6 +25,7 @@ public static class Api
             app.Logger.LogInformation("{Method} {Path} -> {Status}", context.Request.Method, context.Request.Path, context.Response.StatusCode);
         });
         app.MapAccounts(store);
+        app.MapAngels(store);
         return app;
     }
 

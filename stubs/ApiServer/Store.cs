@@ -27,6 +27,7 @@ public class Store
     public Dictionary<string, string> Tokens { get; } = new();
     /// <summary>E-mails a password reset was sent to, oldest first.</summary>
     public List<string> PasswordResets { get; } = new();
+    public List<Angel> Angels { get; } = new();
 
     public User FindByEmail(string email) =>
         Users.FirstOrDefault(u => string.Equals(u.email, email?.Trim(), StringComparison.OrdinalIgnoreCase));

@@ -77,6 +77,14 @@ public static class Screen
             case FloatingActionButton fab:
                 Add(lines, $"Button ({(fab.Source as FileImageSource)?.File})", _ => fab.SendClicked());
                 return;
+            case ListView list:
+                var rows = list.TemplatedItems;
+                for (var r = 0; r < rows.Count; r++)
+                {
+                    var (row, cell) = (r, rows[r]);
+                    Add(lines, $"Row: {string.Join(" | ", Texts(cell))}", _ => list.NotifyRowTapped(row, cell));
+                }
+                return;
             case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
                 var what = view is Label l ? $"\"{l.Text}\"" : view is Image i ? $"({(i.Source as FileImageSource)?.File})" : view.GetType().Name;
                 Add(lines, what, _ => tap.SendTapped(view));
@@ -88,6 +96,10 @@ public static class Screen
         foreach (var child in ((IElementController)element).LogicalChildren)
             Describe(child, lines);
     }
+
+    static IEnumerable<string> Texts(Element element) =>
+        (element is Label { Text.Length: > 0 } label ? new[] { label.Text } : Enumerable.Empty<string>())
+        .Concat(((IElementController)element).LogicalChildren.SelectMany(Texts));
 
     static void Toolbar(Page page, List<string> lines)
     {

@@ -18,13 +18,16 @@ public sealed class Phone : IDisposable
     public Store Store { get; } = new();
     readonly WebApplication server;
     StringWriter screen;
+    static string url = "http://127.0.0.1:0";
 
     public Phone()
     {
-        server = Api.Build(new[] { "--urls", "http://127.0.0.1:0" }, Store);
+        // The app reads its backend address once per process, so each test class's server
+        // takes the port the first one got.
+        server = Api.Build(new[] { "--urls", url }, Store);
         server.StartAsync().GetAwaiter().GetResult();
-        Environment.SetEnvironmentVariable("AFTERLIFE_API_URL", server.Urls.First());
-        MainThread.StartLoop();
+        Environment.SetEnvironmentVariable("AFTERLIFE_API_URL", url = server.Urls.First());
+        if (MainThread.Thread == null) MainThread.StartLoop();
         HeadlessPlatform.Init();
     }
 

@@ -73,10 +73,8 @@ namespace AfterLife.ViewModels.Angels
                     // while save success below needs the reply to equal "success" exactly.
                     if (!retorno.ToLower().Contains("sucesso"))
                     {
-                        // Rejoins the split name so the form shows the full name again; when
-                        // last_name already starts with the space kept by the split, this yields
-                        // two spaces.
-                        Anjo.first_name = Anjo.first_name + " " + Anjo.last_name;
+                        // first_name still holds the full name (nothing split it here), so it is
+                        // left as the form shows it.
                         Device.BeginInvokeOnMainThread(() =>
                                                        {
                                                            userDialog.HideLoading();
@@ -137,11 +135,11 @@ namespace AfterLife.ViewModels.Angels
                 return;
             }
 
-            // Splits at the first space: "Ana Maria Souza" gives first_name "Ana" and last_name "
-            // Maria Souza", keeping the leading space.
+            // Splits at the first space: "Ana Maria Souza" gives first_name "Ana" and last_name
+            // "Maria Souza", the space itself dropped.
             if (Anjo.first_name.Contains(" "))
             {
-                Anjo.last_name = Anjo.first_name.Substring(Anjo.first_name.IndexOf(" ", StringComparison.Ordinal));
+                Anjo.last_name = Anjo.first_name.Substring(Anjo.first_name.IndexOf(" ", StringComparison.Ordinal) + 1);
                 Anjo.first_name = Anjo.first_name.Substring(0, Anjo.first_name.IndexOf(" ", StringComparison.Ordinal));
             }
 
