@@ -180,7 +180,7 @@ public static class Secrets
     {
         ["uuid"] = s.uuid, ["name"] = s.name, ["description"] = s.description, ["image"] = s.image,
         ["created_at"] = s.created_at, ["status"] = s.status,
-        ["angels"] = s.angel_uuids.Select(uuid => new { uuid }).ToList(),
+        ["angels"] = store.Angels.Where(a => s.angel_uuids.Contains(a.uuid)).ToList(),
     };
 
     static IResult Validate(IFormCollection form) =>

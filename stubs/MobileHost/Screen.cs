@@ -68,15 +68,6 @@ public static class Screen
                 Add(lines, $"Entry \"{entry.Placeholder}\": {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}",
                     text => { if (text == null) entry.SendCompleted(); else entry.Text = text; });
                 return;
-            case ListView list:
-                var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
-                for (var n = 0; n < cells.Count; n++)
-                {
-                    var (index, cell) = (n, cells[n]);
-                    Add(lines, $"row {index + 1}", _ => list.NotifyRowTapped(index, cell));
-                    if (cell is ViewCell row) Describe(row.View, lines);
-                }
-                return;
             case DatePicker picker:
                 Add(lines, $"Date: {picker.Date:yyyy-MM-dd}", text => picker.Date = DateTime.Parse(text));
                 return;
@@ -85,6 +76,18 @@ public static class Screen
                 return;
             case FloatingActionButton fab:
                 Add(lines, $"Button ({(fab.Source as FileImageSource)?.File})", _ => fab.SendClicked());
+                return;
+            case ListView list:
+                var rows = list.TemplatedItems;
+                for (var r = 0; r < rows.Count; r++)
+                {
+                    var (row, cell) = (r, rows[r]);
+                    Add(lines, $"Row: {string.Join(" | ", Texts(cell))}", _ => list.NotifyRowTapped(row, cell));
+                    // The row's own buttons (e.g. a menu icon), without repeating its texts.
+                    var inner = new List<string>();
+                    if (cell is ViewCell { View: { } view }) Describe(view, inner);
+                    lines.AddRange(inner.Where(l => l.StartsWith("[")));
+                }
                 return;
             case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
                 var what = view is Label l ? $"\"{l.Text}\"" : view is Image i ? $"({(i.Source as FileImageSource)?.File})" : view.GetType().Name;
@@ -97,6 +100,10 @@ public static class Screen
         foreach (var child in ((IElementController)element).LogicalChildren)
             Describe(child, lines);
     }
+
+    static IEnumerable<string> Texts(Element element) =>
+        (element is Label { Text.Length: > 0 } label ? new[] { label.Text } : Enumerable.Empty<string>())
+        .Concat(((IElementController)element).LogicalChildren.SelectMany(Texts));
 
     static void Toolbar(Page page, List<string> lines)
     {
