@@ -115,7 +115,7 @@ public class HeadlessPlatform : IPlatformServices
     };
     public Color GetNamedColor(string name) => Color.Default;
     public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => new HttpClient().GetStreamAsync(uri, cancellationToken);
-    public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("no isolated storage on the stand-in phone");
+    public IIsolatedStorageFile GetUserStoreForApplication() => new HostStorage();
     public void OpenUriAction(Uri uri) => Console.WriteLine($"[open] {uri}");
     public void QuitApplication() => Environment.Exit(0);
     public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new(new Size(100, 40));
@@ -168,6 +168,22 @@ public class PropertiesStore : IDeserializer
         }
         return Task.CompletedTask;
     }
+}
+
+/// <summary>The app's isolated storage (Forms keeps its image cache there): a folder under the host's temp folder.</summary>
+public class HostStorage : IIsolatedStorageFile
+{
+    static readonly string root = Path.Combine(Path.GetTempPath(), "AfterLife.MobileHost");
+
+    static string Full(string path) => Path.Combine(root, path);
+
+    public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+    public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+    public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+    public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult<DateTimeOffset>(File.GetLastWriteTimeUtc(Full(path)));
+    public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+    public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
+        Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
 }
 
 public class SystemResources : ISystemResourcesProvider
