@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ISOLib;
-
 namespace AfterLife.Editors.GoWJ
 {
     public partial class frmMain : Form

@@ -744,7 +744,7 @@ namespace AfterLife.Editors.GoWJ
 
                 using (var crypto = new System.Security.Cryptography.AesCryptoServiceProvider())
                 {
-                    crypto.Key = System.Text.Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0000000000000000");
+                    crypto.Key = PlayerData.KEY;
                     crypto.IV = new byte[16];
                     crypto.Mode = System.Security.Cryptography.CipherMode.ECB;
                     crypto.Padding = System.Security.Cryptography.PaddingMode.Zeros;

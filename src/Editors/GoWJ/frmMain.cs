@@ -54,7 +54,7 @@ namespace AfterLife.Editors.GoWJ
                         }
                     using (var aes = new AesCryptoServiceProvider())
                     {
-                        aes.Key = Encoding.ASCII.GetBytes("AES_KEY_PLACEHOLDER_32_BYTES____");
+                        aes.Key = PlayerData.KEY;
                         // ECB does not use the IV.
                         aes.IV = new byte[16];
                         aes.Mode = CipherMode.ECB;

@@ -1,9 +1,9 @@
 namespace AfterLife.Editors.GoWJ.Modes
 {
 	using System.Collections.Generic;
-	using AfterLife.Editors.GoWJ.Classes;
-	using AfterLife.Editors.GoWJ.Modes.Weapons;
-	using AfterLife.Tools.UE;
+	using global::AfterLife.Editors.GoWJ.Classes;
+	using global::AfterLife.Editors.GoWJ.Modes.Weapons;
+	using global::AfterLife.Tools.UE;
 
 	public class Survival : Mode
 	{

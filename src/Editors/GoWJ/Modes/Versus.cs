@@ -1,8 +1,8 @@
 namespace AfterLife.Editors.GoWJ.Modes
 {
 	using System.Collections.Generic;
-	using AfterLife.Editors.GoWJ.Modes.Weapons;
-	using AfterLife.Tools.UE;
+	using global::AfterLife.Editors.GoWJ.Modes.Weapons;
+	using global::AfterLife.Tools.UE;
 
 	/// <summary>
 	/// Competitive-mode statistics read from fixed save entries: overall totals, main stats, one

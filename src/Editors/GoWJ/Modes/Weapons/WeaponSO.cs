@@ -1,7 +1,7 @@
 namespace AfterLife.Editors.GoWJ.Modes.Weapons
 {
 	using System.Collections.Generic;
-	using AfterLife.Tools.UE;
+	using global::AfterLife.Tools.UE;
 
 	public class WeaponSO
 	{
