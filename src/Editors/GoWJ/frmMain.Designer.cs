@@ -661,7 +661,7 @@ namespace AfterLife.Editors.GoWJ
 
         private void dataGridViewUnlockables_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex != 0)
                 return;
 
             data.Unlockables[cboUnlockables.SelectedIndex][e.RowIndex].Unlocked = (bool)dgvUnlockables.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;

@@ -10,6 +10,289 @@ namespace AfterLife.Editors.GoWJ
 {
     public partial class frmMain : Form
     {
+        #region Form
+
+        /// <summary>
+        /// The pages stay disabled until a load. FixScrollBars is not called: under Mono the grids'
+        /// Controls[1] is not the bar it expects, and forcing it visible draws it over the grid.
+        /// </summary>
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Releases the open container when the window closes.
+        /// </summary>
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (data != null)
+                data.Close();
+        }
+
+        #endregion
+
+        #region Menu
+
+        /// <summary>
+        /// Opens a player data container with the XUID of the chosen profile and fills every tab.
+        /// </summary>
+        private void mnuLoad_Click(object sender, EventArgs e)
+        {
+            if (AfterLife.IsDefaultSelected)
+            {
+                AfterLife.ShowNotification(Notification.XUID_REQUIRED);
+                return;
+            }
+
+            if (data != null)
+            {
+                if (AfterLife.ShowDialog(Dialog.LOAD_NEW) == DialogResult.No)
+                    return;
+
+                data.Close();
+                data = null;
+                tabMain.Enabled = false;
+                mnuSave.Enabled = false;
+            }
+
+            using (var ofd = new OpenFileDialog { Title = "Select Gears of War: Judgment Player Data" })
+            {
+                if (ofd.ShowDialog() != DialogResult.OK)
+                    return;
+
+                try
+                {
+                    data = new PlayerData(ofd.FileName, AfterLife.DefaultXUID);
+
+                    ClearForm();
+                    InitializePlayer();
+                    InitializeCampaign();
+                    InitializeVersus();
+                    InitializeOverRun();
+                    InitializeSurvival();
+                    InitializeUnlockables();
+                    InitializeRibbonsMedals();
+
+                    tabMain.Enabled = true;
+                    mnuSave.Enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    data = null;
+                    MessageBox.Show("The following error occured while reading the data:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Commits the pending edits of every tab and writes the data back to the container.
+        /// </summary>
+        private void mnuSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Grid and class edits reach the model when their combo box gains focus, so the
+                // values shown for each current selection are pushed first.
+                cboCampaignWeapons_Weapon_Enter(sender, e);
+                cboVersusModes_Mode_Enter(sender, e);
+                cboVersusWeapons_Weapon_Enter(sender, e);
+                cboOClass_Enter(sender, e);
+                numOverRunCogWeapons_Weapon_Enter(sender, e);
+                cboOverRunLocust_Enter(sender, e);
+                cboOverRunLocustWeapons_Weapon_Enter(sender, e);
+                cboSClass_Enter(sender, e);
+                cboSurvivalWeapons_Weapon_Enter(sender, e);
+                cboMedal_Enter(sender, e);
+
+                data.Xp = (int)numXP.Value;
+                data.DoubleXpTickets = (int)numDoubleXPTickets.Value;
+
+                data.Campaign.SectionsPlayed = (int)numCampaignSectionsPlayed.Value;
+                data.Campaign.SectionsPlayedWithoutReloading = (int)numCampaignSectionsPlayedNoReloading.Value;
+                data.Campaign.ObjectsManipulated = (int)numCampaignObjectsManipulated.Value;
+
+                data.Versus.TotalScore = (int)numVersusTotalScore.Value;
+                data.Versus.MatchesPlayed = (int)numVersusMatchesPlayed.Value;
+                data.Versus.MatchesWon = (int)numVersusMatchesWon.Value;
+                data.Versus.MatchesLost = (int)numVersusMatchesLost.Value;
+                data.Versus.MatchMVPs = (int)numVersusMatchMVPs.Value;
+
+                data.OverRun.MatchesPlayed = (int)numOverRunMatchesPlayed.Value;
+                data.OverRun.MatchesWon = (int)numOverRunMatchesWon.Value;
+                data.OverRun.MatchesLost = (int)numOverRunMatchesLost.Value;
+                data.OverRun.MatchMVPs = (int)numOverRunMatchMVPs.Value;
+                data.OverRun.MatchesDrawn = (int)numOverRunMatchesDrawn.Value;
+                data.OverRun.BattlePointsEarned = (int)numOverRunBattlePointsEarned.Value;
+                data.OverRun.TeamCOG.BattlePointsEarned = (int)numOverRunCogBattlePointsEarned.Value;
+                data.OverRun.TeamCOG.ObjectivesDefended = (int)numOverRunCogObjectivesDefended.Value;
+                data.OverRun.TeamCOG.ObjectivesLost = (int)numOverRunCogObjectivesLost.Value;
+                data.OverRun.TeamLocust.BattlePointsEarned = (int)numOverRunLocustsBattlePointsEarned.Value;
+                data.OverRun.TeamLocust.BattlePointsSpent = (int)numOverRunLocustBattlePointsSpent.Value;
+                data.OverRun.TeamLocust.FortificationsDestroyed = (int)numOverRunLocustFortificationsDestroyed.Value;
+                data.OverRun.TeamLocust.ObjectivesDestroyed = (int)numOverRunLocustObjectivesDestroyed.Value;
+                data.OverRun.TeamLocust.EHoleCapsDestroyed = (int)numOverRunLocustEHoleCapsDestroyed.Value;
+                data.OverRun.TeamLocust.GeneratorsDestroyed = (int)numOverRunLocustGeneratorsDestroyed.Value;
+                data.OverRun.TeamLocust.BarriersDestroyed = (int)numOverRunLocustBarriersDestroyed.Value;
+                data.OverRun.TeamLocust.TurretsDestroyed = (int)numOverRunLocustTurretsDestroyed.Value;
+                data.OverRun.TeamLocust.SentriesDestroyed = (int)numOverRunLocustSentriesDestroyed.Value;
+
+                data.Survival.MatchesPlayed = (int)numSurvivalMatchesPlayed.Value;
+                data.Survival.MatchesWon = (int)numSurvivalMatchesWon.Value;
+                data.Survival.MatchesLost = (int)numSurvivalMatchesLost.Value;
+                data.Survival.WavesCompleted = (int)numSurvivalWavesCompleted.Value;
+                data.Survival.BattlePointsEarned = (int)numSurvivalBattlePointsEarned.Value;
+                data.Survival.ObjectivesDefended = (int)numSurvivalObjectivesDefended.Value;
+                data.Survival.ObjectivesLost = (int)numSurvivalObjectivesLost.Value;
+
+                data.WriteData();
+                AfterLife.ShowNotification(Notification.DATA_SAVE);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The following error occured while writing the data:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void mnuClose_Click(object sender, EventArgs e)
+        {
+            if (data != null)
+            {
+                if (AfterLife.ShowDialog(Dialog.EXIT) == DialogResult.No)
+                    return;
+
+                data.Close();
+            }
+
+            Close();
+        }
+
+        #endregion
+
+        #region Fill
+
+        /// <summary>
+        /// Empties the grids and combo boxes that a load fills, so a second load adds no rows twice.
+        /// </summary>
+        private void ClearForm()
+        {
+            foreach (DataGridView dgv in new[] { dgvCampaignMainStats, dgvCampaignEnemies, dgvVersusMainStats, dgvOverRunMainStats, dgvOverRunCogMainStats, dgvOverRunCogEnemies, dgvOverRunLocustMainStats, dgvOverRunLocustEnemies, dgvSurvivalMainStats, dgvSurvivalEnemies, dgvRibbons })
+                dgv.Rows.Clear();
+
+            foreach (ComboBox cbo in new[] { cboCampaignWeapons, cboVersusModes, cboVersusWeapons, cboOverRunCogWeapons_Weapon, cboOverRunLocustWeapons_Weapon, cboSurvivalWeapons, cboMedal })
+                cbo.Items.Clear();
+
+            // These keep their fixed items. Clearing drops the selection without raising
+            // SelectedIndexChanged, so selecting the first item again refills their pages.
+            foreach (ComboBox cbo in new[] { cboOClass, cboOverRunLocust, cboSurvivalClass, cboUnlockables })
+            {
+                var items = new object[cbo.Items.Count];
+                cbo.Items.CopyTo(items, 0);
+                cbo.Items.Clear();
+                cbo.Items.AddRange(items);
+            }
+        }
+
+        private void InitializePlayer()
+        {
+            numXP.Value = data.Xp;
+            numDoubleXPTickets.Value = data.DoubleXpTickets;
+        }
+
+        private void InitializeCampaign()
+        {
+            numCampaignSectionsPlayed.Value = data.Campaign.SectionsPlayed;
+            numCampaignSectionsPlayedNoReloading.Value = data.Campaign.SectionsPlayedWithoutReloading;
+            numCampaignObjectsManipulated.Value = data.Campaign.ObjectsManipulated;
+
+            foreach (string stat in data.Campaign.MainStats.Keys)
+                dgvCampaignMainStats.Rows.Add(stat, data.Campaign.MainStats[stat].Value);
+
+            foreach (string mob in data.Campaign.Enemies.Keys)
+                dgvCampaignEnemies.Rows.Add(mob, data.Campaign.Enemies[mob].Value);
+
+            foreach (string weapon in data.Campaign.Weapons.Keys)
+                cboCampaignWeapons.Items.Add(weapon);
+
+            cboCampaignWeapons.SelectedIndex = 0;
+        }
+
+        private void InitializeVersus()
+        {
+            numVersusTotalScore.Value = data.Versus.TotalScore;
+            numVersusMatchesPlayed.Value = data.Versus.MatchesPlayed;
+            numVersusMatchesWon.Value = data.Versus.MatchesWon;
+            numVersusMatchesLost.Value = data.Versus.MatchesLost;
+            numVersusMatchMVPs.Value = data.Versus.MatchMVPs;
+
+            foreach (string stat in data.Versus.MainStats.Keys)
+                dgvVersusMainStats.Rows.Add(stat, data.Versus.MainStats[stat].Value);
+
+            foreach (string mode in data.Versus.Modes.Keys)
+                cboVersusModes.Items.Add(mode);
+
+            foreach (string weapon in data.Versus.Weapons.Keys)
+                cboVersusWeapons.Items.Add(weapon);
+
+            cboVersusModes.SelectedIndex = 0;
+            cboVersusWeapons.SelectedIndex = 0;
+        }
+
+        private void InitializeOverRun()
+        {
+            var overRun = data.OverRun;
+
+            numOverRunMatchesPlayed.Value = overRun.MatchesPlayed;
+            numOverRunMatchesWon.Value = overRun.MatchesWon;
+            numOverRunMatchesLost.Value = overRun.MatchesLost;
+            numOverRunMatchMVPs.Value = overRun.MatchMVPs;
+            numOverRunMatchesDrawn.Value = overRun.MatchesDrawn;
+            numOverRunBattlePointsEarned.Value = overRun.BattlePointsEarned;
+
+            foreach (string stat in overRun.MainStats.Keys)
+                dgvOverRunMainStats.Rows.Add(stat, overRun.MainStats[stat].Value);
+
+            numOverRunCogBattlePointsEarned.Value = overRun.TeamCOG.BattlePointsEarned;
+            numOverRunCogObjectivesDefended.Value = overRun.TeamCOG.ObjectivesDefended;
+            numOverRunCogObjectivesLost.Value = overRun.TeamCOG.ObjectivesLost;
+
+            foreach (string stat in overRun.TeamCOG.MainStats.Keys)
+                dgvOverRunCogMainStats.Rows.Add(stat, overRun.TeamCOG.MainStats[stat].Value);
+
+            foreach (string mob in overRun.TeamCOG.Kills.Keys)
+                dgvOverRunCogEnemies.Rows.Add(mob, overRun.TeamCOG.Kills[mob].Value);
+
+            foreach (string weapon in overRun.TeamCOG.Weapons.Keys)
+                cboOverRunCogWeapons_Weapon.Items.Add(weapon);
+
+            var locust = overRun.TeamLocust;
+
+            numOverRunLocustsBattlePointsEarned.Value = locust.BattlePointsEarned;
+            numOverRunLocustBattlePointsSpent.Value = locust.BattlePointsSpent;
+            numOverRunLocustFortificationsDestroyed.Value = locust.FortificationsDestroyed;
+            numOverRunLocustObjectivesDestroyed.Value = locust.ObjectivesDestroyed;
+            numOverRunLocustEHoleCapsDestroyed.Value = locust.EHoleCapsDestroyed;
+            numOverRunLocustGeneratorsDestroyed.Value = locust.GeneratorsDestroyed;
+            numOverRunLocustBarriersDestroyed.Value = locust.BarriersDestroyed;
+            numOverRunLocustTurretsDestroyed.Value = locust.TurretsDestroyed;
+            numOverRunLocustSentriesDestroyed.Value = locust.SentriesDestroyed;
+
+            foreach (string stat in locust.MainStats.Keys)
+                dgvOverRunLocustMainStats.Rows.Add(stat, locust.MainStats[stat].Value);
+
+            foreach (string mob in locust.Kills.Keys)
+                dgvOverRunLocustEnemies.Rows.Add(mob, locust.Kills[mob].Value);
+
+            foreach (string weapon in locust.Weapons.Keys)
+                cboOverRunLocustWeapons_Weapon.Items.Add(weapon);
+
+            cboOClass.SelectedIndex = 0;
+            cboOverRunLocust.SelectedIndex = 0;
+            cboOverRunCogWeapons_Weapon.SelectedIndex = 0;
+            cboOverRunLocustWeapons_Weapon.SelectedIndex = 0;
+        }
+
+        #endregion
+
         #region Encrypt Player Storage File
 
         private void encryptToolStripMenuItem_Click(object sender, EventArgs e)
