@@ -1,16 +1,62 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
+using System.Windows.Forms;
 using AfterLife.Editors.GoWJ;
 using AfterLife.Tools;
 using MasterLib;
 using Xunit;
 
+// The windows and the profile setting are shared state: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AfterLife.Tests
 {
+	/// <summary>Answers the modal dialogs a user action opens, as a user would, while the action runs.</summary>
+	internal static class Dialogs
+	{
+		private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		private static object Field(object o, string name) => o.GetType().BaseType.GetField(name, Hidden)?.GetValue(o) ?? o.GetType().BaseType.BaseType.GetField(name, Hidden).GetValue(o);
+
+		/// <summary>Each answer in turn: a file dialog gets the path typed and Open clicked; a message
+		/// box gets the button with that text clicked. Returns the texts of the message boxes.</summary>
+		public static List<string> Answer(Action act, params string[] answers)
+		{
+			var shown = new List<string>();
+			var queue = new Queue<string>(answers);
+			using (var timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
+					if (f == null || queue.Count == 0)
+						return;
+					if (f.GetType().Name == "DialogForm")
+					{
+						object dialog = f.GetType().GetField("owner", Hidden).GetValue(f);
+						((ComboBox)Field(dialog, "fileNameComboBox")).Text = queue.Dequeue();
+						((Button)Field(dialog, "openSaveButton")).PerformClick();
+					}
+					else
+					{
+						shown.Add(string.Join("|", f.GetType().GetFields(Hidden).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+						string answer = queue.Dequeue();
+						f.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+					}
+				};
+				timer.Start();
+				act();
+			}
+			Assert.Empty(queue);
+			return shown;
+		}
+	}
+
 	/// <summary>Builds GoW:J containers: a ZIP holding PlayerStorage.dat, made as PlayerData writes it.</summary>
 	internal static class GoWJFile
 	{
@@ -121,6 +167,125 @@ namespace AfterLife.Tests
 			byte[] before = File.ReadAllBytes(file);
 			Assert.ThrowsAny<Exception>(() => new PlayerData(file, GoWJFile.XUID));
 			Assert.Equal(before, File.ReadAllBytes(file));
+		}
+	}
+
+	public class GoWJWindowTests
+	{
+		private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+		private static void Click(Form form, string menu, string item) =>
+			((ToolStripMenuItem)form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == menu).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item)).PerformClick();
+
+		/// <summary>Opens the editor from the hub, as a double click on its entry does, with the named profile chosen.</summary>
+		private static void WithEditor(string profile, Action<Form> use)
+		{
+			OnProfileUpdate none = () => { };
+			AfterLife.OnProfileUpdate += none;
+			if (!AfterLife.Profiles.ContainsKey("GoWJ Tester"))
+				AfterLife.AddProfile("GoWJ Tester", "00000000000000FF");
+			AfterLife.DefaultProfile = profile;
+			AfterLife.MainWindow = new frmMain();
+			Form editor = frmMain.OpenEditor(AfterLife.Editors["Gears of War: Judgment"]);
+			try
+			{
+				use(editor);
+			}
+			finally
+			{
+				editor.Close();
+				AfterLife.MainWindow.Dispose();
+				AfterLife.DefaultProfile = "Default";
+				AfterLife.RemoveProfile("GoWJ Tester");
+				AfterLife.OnProfileUpdate -= none;
+			}
+		}
+
+		/// <summary>Types the value into the stat's cell, as a user does.</summary>
+		private static void Edit(DataGridView dgv, string stat, string value)
+		{
+			dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == stat).Cells[1];
+			dgv.BeginEdit(true);
+			dgv.EditingControl.Text = value;
+			dgv.EndEdit();
+		}
+
+		[Fact]
+		public void LoadShowsEveryTabSaveWritesTheEditsAndReloadShowsThem()
+		{
+			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table()));
+			WithEditor("GoWJ Tester", form =>
+			{
+				Dialogs.Answer(() => Click(form, "File", "Load"), file);
+				Assert.True(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.Equal(433, Find<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(821, Find<NumericUpDown>(form, "numCampaignSectionsPlayed").Value);
+				Assert.Equal(492, Find<NumericUpDown>(form, "numVersusMatchesPlayed").Value);
+				Assert.Equal(503, Find<NumericUpDown>(form, "numOverRunMatchesPlayed").Value);
+				Assert.Equal(504, Find<NumericUpDown>(form, "numSurvivalMatchesPlayed").Value);
+				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal("Boltok Pistol", Find<ComboBox>(form, "cboCampaignWeapons").SelectedItem);
+				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[2].Cells[0].Value); // Garron Paduk
+
+				Find<NumericUpDown>(form, "numXP").Value = 5000;
+				Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value = 12;
+				Edit(Find<DataGridView>(form, "dgvCampaignMainStats"), "Kills", "77");
+				Edit(Find<DataGridView>(form, "dgvCampaignWeapons"), "Kills", "66");
+				Find<NumericUpDown>(form, "numSClassKills").Value = 31; // reaches the data only on Save
+				Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value = true;
+				List<string> shown = Dialogs.Answer(() => Click(form, "File", "Save"), "OK");
+				Assert.Contains("The data has been saved.", shown.Single());
+
+				Find<NumericUpDown>(form, "numXP").Value = 1;
+				Dialogs.Answer(() => Click(form, "File", "Load"), "Yes", file);
+				Assert.Equal(5000, Find<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(12, Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value);
+				Assert.Equal(31, Find<NumericUpDown>(form, "numSClassKills").Value);
+				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(77, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(66, Find<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
+			});
+		}
+
+		[Fact]
+		public void DefaultProfileGetsTheXuidMessageAndABadTableAnError()
+		{
+			string bad = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(433)));
+			WithEditor("Default", form =>
+			{
+				Assert.Contains("XUID", Dialogs.Answer(() => Click(form, "File", "Load"), "OK").Single());
+				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+			});
+			WithEditor("GoWJ Tester", form =>
+			{
+				Assert.Contains("error occured while reading", Dialogs.Answer(() => Click(form, "File", "Load"), bad, "OK").Single());
+				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.False(((ToolStripMenuItem)form.MainMenuStrip.Items[0]).DropDownItems[1].Enabled);
+			});
+		}
+
+		[Fact]
+		public void DecryptGivesThePlainTableAndReadsWhatEncryptWrites()
+		{
+			byte[] table = GoWJFile.Table();
+			string dir = Path.Combine(Path.GetTempPath(), "gowj-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string storage = Path.Combine(dir, "PlayerStorage.dat"), plain = Path.Combine(dir, "plain");
+			File.WriteAllBytes(storage, GoWJFile.Storage(table));
+			File.WriteAllBytes(plain, table);
+			WithEditor("Default", form =>
+			{
+				Dialogs.Answer(() => Click(form, "Tools", "Decrypt"), storage, "OK");
+				Assert.Equal(table, File.ReadAllBytes(storage + ".Dec"));
+
+				Dialogs.Answer(() => Click(form, "Tools", "Encrypt"), plain, "OK");
+				Assert.NotEqual(table.Length, new FileInfo(plain + ".Dec").Length);
+				Dialogs.Answer(() => Click(form, "Tools", "Decrypt"), plain + ".Dec", "OK");
+				Assert.Equal(table, File.ReadAllBytes(plain + ".Dec.Dec"));
+			});
 		}
 	}
 }

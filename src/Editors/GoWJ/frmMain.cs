@@ -13,8 +13,8 @@ namespace AfterLife.Editors.GoWJ
         #region Form
 
         /// <summary>
-        /// The pages stay disabled until a load. FixScrollBars is not called: under Mono the grids'
-        /// Controls[1] is not the bar it expects, and forcing it visible draws it over the grid.
+        /// The pages stay disabled until a load. FixScrollBars is not called: under Mono, forcing
+        /// the grids' Controls[1] visible draws a stray scroll bar over the top left of each grid.
         /// </summary>
         private void frmMain_Load(object sender, EventArgs e)
         {
