@@ -21,7 +21,7 @@ namespace AfterLife.Tests
 	{
 		private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
 
-		private static object Field(object o, string name) => o.GetType().BaseType.GetField(name, Hidden)?.GetValue(o) ?? o.GetType().BaseType.BaseType.GetField(name, Hidden).GetValue(o);
+		private static object Field(object o, string name) => typeof(FileDialog).GetField(name, Hidden).GetValue(o);
 
 		/// <summary>Each answer in turn: a file dialog gets the path typed and Open clicked; a message
 		/// box gets the button with that text clicked. Returns the texts of the message boxes.</summary>
