@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using AfterLife.Editors.GoWJ;
+using AfterLife.Tools;
+using MasterLib;
+using Xunit;
+
+// The windows and the profile setting are shared state: tests run one at a time.
+
+namespace AfterLife.Tests
+{
+	/// <summary>Builds GoW:J containers: a ZIP holding PlayerStorage.dat, made as PlayerData writes it.</summary>
+	internal static class GoWJFile
+	{
+		public static readonly byte[] XUID = { 0, 0, 0, 0, 0, 0, 0, 0xFF };
+
+		// Every entry holds its own ID, except a few chosen to show a state.
+		public static int Value(int id) => id == 369 ? 1 : id == 11 || id == 12 ? 0 : id;
+
+		/// <summary>The plain stat table of Int32 entries 0 to 1059, without the skipped ID.</summary>
+		public static byte[] Table(int skip = -1)
+		{
+			int[] ids = Enumerable.Range(0, 1060).Where(i => i != skip).ToArray();
+			using (var ms = new MemoryStream())
+			using (var w = new BinaryWriter(ms))
+			{
+				w.Write(ids.Length.Swap());
+				foreach (int id in ids)
+				{
+					w.Write((byte)2); w.Write(id.Swap()); w.Write((byte)1); w.Write(Value(id).Swap()); w.Write((byte)0);
+				}
+				return ms.ToArray();
+			}
+		}
+
+		public static byte[] Key => (byte[])typeof(PlayerData).GetField("KEY", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+		/// <summary>LZO-compressed table after a 0x14 hash and length header, padded to 16, with the length trailer; AES-encrypted.</summary>
+		public static byte[] Storage(byte[] table)
+		{
+			var compressed = new byte[0x4000];
+			int length = (int)LZO.Compress(table, (uint)table.Length, compressed, (uint)compressed.Length, 26, 10);
+			var final = new byte[4 + ((0x18 + length + 0xf) & ~0xf)];
+			BitConverter.GetBytes(table.Length.Swap()).CopyTo(final, 0x14);
+			Array.Copy(compressed, 0, final, 0x18, length);
+			BitConverter.GetBytes((length + 0x18).Swap()).CopyTo(final, final.Length - 4);
+			using (var aes = new AesCryptoServiceProvider { Key = Key, Mode = CipherMode.ECB, Padding = PaddingMode.None })
+				aes.CreateEncryptor().TransformFinalBlock(final, 0, final.Length & ~0xF).CopyTo(final, 0);
+			return final;
+		}
+
+		public static string Container(byte[] storage)
+		{
+			string path = Path.Combine(Path.GetTempPath(), "gowj-" + Guid.NewGuid().ToString("N"));
+			using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+			using (var s = zip.CreateEntry("PlayerStorage.dat").Open())
+				s.Write(storage, 0, storage.Length);
+			return path;
+		}
+	}
+
+	public class GoWJPlayerDataTests
+	{
+		[Fact]
+		public void ReadsPlayerRibbonsMedalsUnlockablesAndEveryMode()
+		{
+			var data = new PlayerData(GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table())), GoWJFile.XUID);
+			Assert.Equal(433, data.Xp);
+			Assert.Equal(441, data.DoubleXpTickets);
+			Assert.Equal(8, data.Ribbons.Single(r => r.Name == "MVP").Value);
+			Medal mvp = data.Medals.Single(m => m.Name == "MVP");
+			Assert.Equal(Medal.Tier.SILVER, mvp.Progress); // entries 9 and 10 set, 11 and 12 not
+			Assert.True(data.Unlockables[(int)UnlockableType.Character].Single(u => u.Name == "Garron Paduk (Aftermath)").Unlocked);
+			Assert.False(data.Unlockables[(int)UnlockableType.WeaponSkins][0].Unlocked);
+			Assert.Equal(443, data.Campaign.MainStats["Kills"].Value);
+			Assert.Equal(775, data.Campaign.Weapons["Lancer"].Stats["Chainsaw Kills"].Value);
+			Assert.Equal(444, data.Versus.MainStats["Kills"].Value);
+			Assert.Equal(1054, data.Versus.Modes["Breakthrough"].Stats["Carriers Killed"].Value);
+			Assert.Equal(445, data.OverRun.MainStats["Kills"].Value);
+			Assert.Equal(939, data.OverRun.TeamLocust.FortificationsDestroyed);
+			Assert.Equal(446, data.Survival.MainStats["Kills"].Value);
+			data.Close();
+		}
+
+		[Fact]
+		public void EditsAreWrittenIntoTheContainerAndReadBack()
+		{
+			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table()));
+			var data = new PlayerData(file, GoWJFile.XUID);
+			data.Xp = 123456;
+			data.Ribbons.Single(r => r.Name == "MVP").Value = 77;
+			data.Medals.Single(m => m.Name == "MVP").Progress = Medal.Tier.ONYX;
+			data.Unlockables[(int)UnlockableType.WeaponSkins][0].Unlocked = true;
+			data.Campaign.Enemies["Drone"].Value = -5;
+			data.Survival.Weapons["Markza"].Stats["Kills"].Value = 9;
+			data.WriteData();
+			data.Close();
+
+			data = new PlayerData(file, GoWJFile.XUID);
+			Assert.Equal(123456, data.Xp);
+			Assert.Equal(77, data.Ribbons.Single(r => r.Name == "MVP").Value);
+			Assert.Equal(Medal.Tier.ONYX, data.Medals.Single(m => m.Name == "MVP").Progress);
+			Assert.True(data.Unlockables[(int)UnlockableType.WeaponSkins][0].Unlocked);
+			Assert.Equal(-5, data.Campaign.Enemies["Drone"].Value);
+			Assert.Equal(9, data.Survival.Weapons["Markza"].Stats["Kills"].Value);
+			Assert.Equal(444, data.Versus.MainStats["Kills"].Value);
+			data.Close();
+		}
+
+		[Theory]
+		[InlineData(433)]  // player XP
+		[InlineData(10)]   // second tier of the MVP medal
+		[InlineData(369)]  // an unlockable
+		[InlineData(1054)] // a versus mode stat
+		[InlineData(1003)] // an overrun locust weapon stat
+		public void StatTableMissingANeededEntryIsRefusedAndNothingIsWritten(int missing)
+		{
+			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(missing)));
+			byte[] before = File.ReadAllBytes(file);
+			Assert.ThrowsAny<Exception>(() => new PlayerData(file, GoWJFile.XUID));
+			Assert.Equal(before, File.ReadAllBytes(file));
+		}
+	}
+
+	public class GoWJWindowTests
+	{
+		private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+		private static void Click(Form form, string menu, string item) =>
+			((ToolStripMenuItem)form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == menu).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item)).PerformClick();
+
+		/// <summary>Opens the editor from the hub, as a double click on its entry does, with the named profile chosen.</summary>
+		private static void WithEditor(string profile, Action<Form> use)
+		{
+			OnProfileUpdate none = () => { };
+			AfterLife.OnProfileUpdate += none;
+			if (!AfterLife.Profiles.ContainsKey("GoWJ Tester"))
+				AfterLife.AddProfile("GoWJ Tester", "00000000000000FF");
+			AfterLife.DefaultProfile = profile;
+			AfterLife.MainWindow = new frmMain();
+			Form editor = frmMain.OpenEditor(AfterLife.Editors["Gears of War: Judgment"]);
+			try
+			{
+				use(editor);
+			}
+			finally
+			{
+				editor.Close();
+				AfterLife.MainWindow.Dispose();
+				AfterLife.DefaultProfile = "Default";
+				AfterLife.RemoveProfile("GoWJ Tester");
+				AfterLife.OnProfileUpdate -= none;
+			}
+		}
+
+		/// <summary>Types the value into the stat's cell, as a user does.</summary>
+		private static void Edit(DataGridView dgv, string stat, string value)
+		{
+			dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == stat).Cells[1];
+			dgv.BeginEdit(true);
+			dgv.EditingControl.Text = value;
+			dgv.EndEdit();
+		}
+
+		[Fact]
+		public void LoadShowsEveryTabSaveWritesTheEditsAndReloadShowsThem()
+		{
+			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table()));
+			WithEditor("GoWJ Tester", form =>
+			{
+				Ui.Answer(() => Click(form, "File", "Load"), file);
+				Assert.True(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.Equal(433, Find<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(821, Find<NumericUpDown>(form, "numCampaignSectionsPlayed").Value);
+				Assert.Equal(492, Find<NumericUpDown>(form, "numVersusMatchesPlayed").Value);
+				Assert.Equal(503, Find<NumericUpDown>(form, "numOverRunMatchesPlayed").Value);
+				Assert.Equal(504, Find<NumericUpDown>(form, "numSurvivalMatchesPlayed").Value);
+				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal("Boltok Pistol", Find<ComboBox>(form, "cboCampaignWeapons").SelectedItem);
+				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[2].Cells[0].Value); // Garron Paduk
+
+				Find<NumericUpDown>(form, "numXP").Value = 5000;
+				Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value = 12;
+				Edit(Find<DataGridView>(form, "dgvCampaignMainStats"), "Kills", "77");
+				Edit(Find<DataGridView>(form, "dgvCampaignWeapons"), "Kills", "66");
+				Find<NumericUpDown>(form, "numSClassKills").Value = 31; // reaches the data only on Save
+				Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value = true;
+				List<string> shown = Ui.Answer(() => Click(form, "File", "Save"), "OK");
+				Assert.Contains("The data has been saved.", shown.Single());
+
+				Find<NumericUpDown>(form, "numXP").Value = 1;
+				Ui.Answer(() => Click(form, "File", "Load"), "Yes", file);
+				Assert.Equal(5000, Find<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(12, Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value);
+				Assert.Equal(31, Find<NumericUpDown>(form, "numSClassKills").Value);
+				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(77, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(66, Find<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
+			});
+		}
+
+		[Fact]
+		public void DefaultProfileGetsTheXuidMessageAndABadTableAnError()
+		{
+			string bad = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(433)));
+			WithEditor("Default", form =>
+			{
+				Assert.Contains("XUID", Ui.Answer(() => Click(form, "File", "Load"), "OK").Single());
+				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+			});
+			WithEditor("GoWJ Tester", form =>
+			{
+				Assert.Contains("error occured while reading", Ui.Answer(() => Click(form, "File", "Load"), bad, "OK").Single());
+				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.False(((ToolStripMenuItem)form.MainMenuStrip.Items[0]).DropDownItems[1].Enabled);
+			});
+		}
+
+		[Fact]
+		public void DecryptGivesThePlainTableAndReadsWhatEncryptWrites()
+		{
+			byte[] table = GoWJFile.Table();
+			string dir = Path.Combine(Path.GetTempPath(), "gowj-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string storage = Path.Combine(dir, "PlayerStorage.dat"), plain = Path.Combine(dir, "plain");
+			File.WriteAllBytes(storage, GoWJFile.Storage(table));
+			File.WriteAllBytes(plain, table);
+			WithEditor("Default", form =>
+			{
+				Ui.Answer(() => Click(form, "Tools", "Decrypt"), storage, "OK");
+				Assert.Equal(table, File.ReadAllBytes(storage + ".Dec"));
+
+				Ui.Answer(() => Click(form, "Tools", "Encrypt"), plain, "OK");
+				Assert.NotEqual(table.Length, new FileInfo(plain + ".Dec").Length);
+				Ui.Answer(() => Click(form, "Tools", "Decrypt"), plain + ".Dec", "OK");
+				Assert.Equal(table, File.ReadAllBytes(plain + ".Dec.Dec"));
+			});
+		}
+	}
+}
