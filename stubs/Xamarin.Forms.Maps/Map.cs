@@ -20,12 +20,9 @@ namespace Xamarin.Forms.Maps
         MapSpan visibleRegion;
 
         /// <summary>Opens on the same default region as the real control (Rome).</summary>
-        public Map() : this(MapSpan.FromCenterAndRadius(new Position(41.890202, 12.492049), Distance.FromKilometers(5)))
+        public Map()
         {
-        }
-
-        public Map(MapSpan region)
-        {
+            var region = MapSpan.FromCenterAndRadius(new Position(41.890202, 12.492049), Distance.FromKilometers(5));
             Device.BeginInvokeOnMainThread(() =>
             {
                 if (VisibleRegion == null)
