@@ -32,7 +32,15 @@ namespace AfterLife.Tests
 		///   Clicks the named menu item or button. A file dialog is answered with a path and Open,
 		///   a message box with the named button. Returns the message boxes' texts.
 		/// </summary>
-		public static List<string> Click(Form form, string name, params string[] answers)
+		public static List<string> Click(Form form, string name, params string[] answers) => Answer(() =>
+		{
+			object item = form.GetType().GetField(name, Own).GetValue(form);
+			(item as ToolStripItem)?.PerformClick();
+			(item as Button)?.PerformClick();
+		}, answers);
+
+		/// <summary>Runs the user action, answering each dialog it opens in turn.</summary>
+		public static List<string> Answer(System.Action act, params string[] answers)
 		{
 			Queue<string> queue = new Queue<string>(answers);
 			List<string> shown = new List<string>();
@@ -59,9 +67,7 @@ namespace AfterLife.Tests
 					}
 				};
 				timer.Start();
-				object item = form.GetType().GetField(name, Own).GetValue(form);
-				(item as ToolStripItem)?.PerformClick();
-				(item as Button)?.PerformClick();
+				act();
 			}
 			Assert.Empty(queue);
 			return shown;
