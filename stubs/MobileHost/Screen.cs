@@ -101,7 +101,7 @@ public static class Screen
             Describe(child, lines);
     }
 
-    static IEnumerable<string> Texts(Element element) =>
+    static IEnumerable<string> Texts(Element element) => element is VisualElement { IsVisible: false } ? Enumerable.Empty<string>() :
         (element is Label { Text.Length: > 0 } label ? new[] { label.Text } : Enumerable.Empty<string>())
         .Concat(((IElementController)element).LogicalChildren.SelectMany(Texts));
 
