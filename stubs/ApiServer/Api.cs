@@ -27,6 +27,7 @@ public static class Api
         app.MapAccounts(store);
         app.MapAngels(store);
         app.MapSecrets(store);
+        app.MapLifebox(store);
         return app;
     }
 

@@ -31,6 +31,8 @@ public class Store
     public List<Secret> Secrets { get; } = new();
     /// <summary>Stored files (cover images and lines) by their download id.</summary>
     public Dictionary<string, StoredFile> Files { get; } = new();
+    /// <summary>Death certificates received, oldest first.</summary>
+    public List<Certificate> Certificates { get; } = new();
 
     public User FindByEmail(string email) =>
         Users.FirstOrDefault(u => string.Equals(u.email, email?.Trim(), StringComparison.OrdinalIgnoreCase));

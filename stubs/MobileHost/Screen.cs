@@ -102,7 +102,8 @@ public static class Screen
     }
 
     static IEnumerable<string> Texts(Element element) => element is VisualElement { IsVisible: false } ? Enumerable.Empty<string>() :
-        (element is Label { Text.Length: > 0 } label ? new[] { label.Text } : Enumerable.Empty<string>())
+        (element is Label { Text.Length: > 0 } label ? new[] { label.Text } :
+         element is Image { Source: FileImageSource icon } ? new[] { $"({icon.File})" } : Enumerable.Empty<string>())
         .Concat(((IElementController)element).LogicalChildren.SelectMany(Texts));
 
     static void Toolbar(Page page, List<string> lines)
