@@ -88,6 +88,7 @@ public static class Screen
                     if (cell is ViewCell { View: { } view }) Describe(view, inner);
                     lines.AddRange(inner.Where(l => l.StartsWith("[")));
                 }
+                if (list.IsPullToRefreshEnabled) Add(lines, "(pull to refresh)", _ => ((IListViewController)list).SendRefreshing());
                 return;
             case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
                 var what = view is Label l ? $"\"{l.Text}\"" : view is Image i ? $"({(i.Source as FileImageSource)?.File})" : view.GetType().Name;
