@@ -89,6 +89,10 @@ public static class Screen
                     lines.AddRange(inner.Where(l => l.StartsWith("[")));
                 }
                 return;
+            case ContentView { Parent.Parent: Syncfusion.ListView.XForms.SfListView sf } row when row.GestureRecognizers.Count > 0:
+                // An SfListView row: its texts, and whether the list has it selected.
+                Add(lines, $"Row: {string.Join(" | ", Texts(row))}{(sf.SelectedItems.Contains(row.BindingContext) ? "  (selected)" : "")}", _ => sf.Tap(row.BindingContext));
+                return;
             case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
                 var what = view is Label l ? $"\"{l.Text}\"" : view is Image i ? $"({(i.Source as FileImageSource)?.File})" : view.GetType().Name;
                 Add(lines, what, _ => tap.SendTapped(view));

@@ -17,7 +17,7 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The Secrets tab: secrets and their lines through the app's view models, against the API stand-in.</summary>
-public class SecretsTests : IClassFixture<Phone>
+public partial class SecretsTests : IClassFixture<Phone>
 {
     readonly Phone phone;
     User user;

@@ -6,6 +6,9 @@ using Acr.UserDialogs;
 using AfterLife.API;
 using AfterLife.Helpers;
 using AfterLife.Models.Segredo;
+using AfterLife.ViewModels.Segredos;
+using AfterLife.Views.Home;
+using AfterLife.Views.Secrets;
 using Xamarin.Forms;
 
 namespace AfterLife.ViewModels.Trash
@@ -98,6 +101,11 @@ namespace AfterLife.ViewModels.Trash
             HeaderVisible = false;
             ToggleSelect?.Invoke();
             RefreshPage();
+
+            // Restored secrets show again on the Secrets tab, as moving one to the trash refreshes
+            // this tab.
+            if (_restaurar)
+                (((App.NavigationPage?.CurrentPage as HomeTabbed)?.Children.FirstOrDefault(a => a.GetType() == typeof(TabbedSecretsPage)) as TabbedSecretsPage)?.Children.FirstOrDefault(a => a.GetType() == typeof(SecretsPage))?.BindingContext as SecretsViewModel)?.RefreshingSecrets();
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace AfterLife.Views.Trash
         /// </summary>
         private void UpdateSelectionTempate()
         {
-            if (InactiveSecretsListView.SelectionMode == SelectionMode.None)
+            if (InactiveSecretsListView.SelectionMode != SelectionMode.MultiSelect)
             {
                 InactiveSecretsListView.SelectionMode = SelectionMode.MultiSelect;
                 InactiveSecretsListView.SelectionBackgroundColor = Color.Transparent;
