@@ -32,8 +32,6 @@ namespace AfterLife
 		{
 			this.components = new System.ComponentModel.Container();
 			this.mnuMain = new System.Windows.Forms.MenuStrip();
-			this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuSettings = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuManageProfiles = new System.Windows.Forms.ToolStripMenuItem();
 			this.cboProfile = new System.Windows.Forms.ComboBox();
@@ -47,26 +45,11 @@ namespace AfterLife
 			// 
 			this.mnuMain.BackColor = System.Drawing.Color.FromArgb(230, 230, 230);
 			this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.mnuFile,
 			this.mnuSettings});
 			this.mnuMain.Location = new System.Drawing.Point(0, 0);
 			this.mnuMain.Name = "mnuMain";
 			this.mnuMain.Size = new System.Drawing.Size(384, 24);
 			this.mnuMain.TabIndex = 0;
-			// 
-			// mnuFile
-			// 
-			this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.mnuExit});
-			this.mnuFile.Name = "mnuFile";
-			this.mnuFile.Text = "File";
-			// 
-			// mnuExit
-			// 
-			this.mnuExit.Image = global::AfterLife.Properties.Resources.img_exit;
-			this.mnuExit.Name = "mnuExit";
-			this.mnuExit.Text = "Exit";
-			this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
 			// 
 			// mnuSettings
 			// 
@@ -133,8 +116,6 @@ namespace AfterLife
 		#endregion
 
 		private System.Windows.Forms.MenuStrip mnuMain;
-		private System.Windows.Forms.ToolStripMenuItem mnuFile;
-		private System.Windows.Forms.ToolStripMenuItem mnuExit;
 		private System.Windows.Forms.ToolStripMenuItem mnuSettings;
 		private System.Windows.Forms.ToolStripMenuItem mnuManageProfiles;
 		private System.Windows.Forms.Label lblProfile;

@@ -69,10 +69,5 @@ namespace AfterLife
 				frm.ShowDialog(this);
 			}
 		}
-
-		private void mnuExit_Click(object sender, EventArgs e)
-		{
-			Close();
-		}
 	}
 }

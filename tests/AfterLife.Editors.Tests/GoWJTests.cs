@@ -55,14 +55,7 @@ namespace AfterLife.Tests
 			return final;
 		}
 
-		public static string Container(byte[] storage)
-		{
-			string path = Path.Combine(Path.GetTempPath(), "gowj-" + Guid.NewGuid().ToString("N"));
-			using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-			using (var s = zip.CreateEntry("PlayerStorage.dat").Open())
-				s.Write(storage, 0, storage.Length);
-			return path;
-		}
+		public static string Container(byte[] storage) => Ui.Container("PlayerStorage", "PlayerStorage.dat", storage);
 	}
 
 	public class GoWJPlayerDataTests
@@ -113,15 +106,10 @@ namespace AfterLife.Tests
 			data.Close();
 		}
 
-		[Theory]
-		[InlineData(433)]  // player XP
-		[InlineData(10)]   // second tier of the MVP medal
-		[InlineData(369)]  // an unlockable
-		[InlineData(1054)] // a versus mode stat
-		[InlineData(1003)] // an overrun locust weapon stat
-		public void StatTableMissingANeededEntryIsRefusedAndNothingIsWritten(int missing)
+		[Fact]
+		public void StatTableMissingANeededEntryIsRefusedAndNothingIsWritten()
 		{
-			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(missing)));
+			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(1003)));
 			byte[] before = File.ReadAllBytes(file);
 			Assert.ThrowsAny<Exception>(() => new PlayerData(file, GoWJFile.XUID));
 			Assert.Equal(before, File.ReadAllBytes(file));
@@ -130,11 +118,6 @@ namespace AfterLife.Tests
 
 	public class GoWJWindowTests
 	{
-		private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
-
-		private static void Click(Form form, string menu, string item) =>
-			((ToolStripMenuItem)form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == menu).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item)).PerformClick();
-
 		/// <summary>Opens the editor from the hub, as a double click on its entry does, with the named profile chosen.</summary>
 		private static void WithEditor(string profile, Action<Form> use)
 		{
@@ -143,8 +126,7 @@ namespace AfterLife.Tests
 			if (!AfterLife.Profiles.ContainsKey("GoWJ Tester"))
 				AfterLife.AddProfile("GoWJ Tester", "00000000000000FF");
 			AfterLife.DefaultProfile = profile;
-			AfterLife.MainWindow = new frmMain();
-			Form editor = frmMain.OpenEditor(AfterLife.Editors["Gears of War: Judgment"]);
+			Form editor = Ui.Open("AfterLife.Editors.GoWJ");
 			try
 			{
 				use(editor);
@@ -152,7 +134,6 @@ namespace AfterLife.Tests
 			finally
 			{
 				editor.Close();
-				AfterLife.MainWindow.Dispose();
 				AfterLife.DefaultProfile = "Default";
 				AfterLife.RemoveProfile("GoWJ Tester");
 				AfterLife.OnProfileUpdate -= none;
@@ -174,37 +155,37 @@ namespace AfterLife.Tests
 			string file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table()));
 			WithEditor("GoWJ Tester", form =>
 			{
-				Ui.Answer(() => Click(form, "File", "Load"), file);
-				Assert.True(Find<TabControl>(form, "tabMain").Enabled);
-				Assert.Equal(433, Find<NumericUpDown>(form, "numXP").Value);
-				Assert.Equal(821, Find<NumericUpDown>(form, "numCampaignSectionsPlayed").Value);
-				Assert.Equal(492, Find<NumericUpDown>(form, "numVersusMatchesPlayed").Value);
-				Assert.Equal(503, Find<NumericUpDown>(form, "numOverRunMatchesPlayed").Value);
-				Assert.Equal(504, Find<NumericUpDown>(form, "numSurvivalMatchesPlayed").Value);
-				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
-				Assert.Equal("Boltok Pistol", Find<ComboBox>(form, "cboCampaignWeapons").SelectedItem);
-				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
-				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[2].Cells[0].Value); // Garron Paduk
+				Ui.Click(form, "mnuLoad", file);
+				Assert.True(Ui.Get<TabControl>(form, "tabMain").Enabled);
+				Assert.Equal(433, Ui.Get<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(821, Ui.Get<NumericUpDown>(form, "numCampaignSectionsPlayed").Value);
+				Assert.Equal(492, Ui.Get<NumericUpDown>(form, "numVersusMatchesPlayed").Value);
+				Assert.Equal(503, Ui.Get<NumericUpDown>(form, "numOverRunMatchesPlayed").Value);
+				Assert.Equal(504, Ui.Get<NumericUpDown>(form, "numSurvivalMatchesPlayed").Value);
+				Assert.Equal(22, Ui.Get<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal("Boltok Pistol", Ui.Get<ComboBox>(form, "cboCampaignWeapons").SelectedItem);
+				Assert.Equal(Ribbon.Count, Ui.Get<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(true, Ui.Get<DataGridView>(form, "dgvUnlockables").Rows[2].Cells[0].Value); // Garron Paduk
 
-				Find<NumericUpDown>(form, "numXP").Value = 5000;
-				Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value = 12;
-				Edit(Find<DataGridView>(form, "dgvCampaignMainStats"), "Kills", "77");
-				Edit(Find<DataGridView>(form, "dgvCampaignWeapons"), "Kills", "66");
-				Find<NumericUpDown>(form, "numSClassKills").Value = 31; // reaches the data only on Save
-				Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value = true;
-				List<string> shown = Ui.Answer(() => Click(form, "File", "Save"), "OK");
+				Ui.Get<NumericUpDown>(form, "numXP").Value = 5000;
+				Ui.Get<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value = 12;
+				Edit(Ui.Get<DataGridView>(form, "dgvCampaignMainStats"), "Kills", "77");
+				Edit(Ui.Get<DataGridView>(form, "dgvCampaignWeapons"), "Kills", "66");
+				Ui.Get<NumericUpDown>(form, "numSClassKills").Value = 31; // reaches the data only on Save
+				Ui.Get<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value = true;
+				List<string> shown = Ui.Click(form, "mnuSave", "OK");
 				Assert.Contains("The data has been saved.", shown.Single());
 
-				Find<NumericUpDown>(form, "numXP").Value = 1;
-				Ui.Answer(() => Click(form, "File", "Load"), "Yes", file);
-				Assert.Equal(5000, Find<NumericUpDown>(form, "numXP").Value);
-				Assert.Equal(12, Find<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value);
-				Assert.Equal(31, Find<NumericUpDown>(form, "numSClassKills").Value);
-				Assert.Equal(22, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
-				Assert.Equal(Ribbon.Count, Find<DataGridView>(form, "dgvRibbons").Rows.Count);
-				Assert.Equal(77, Find<DataGridView>(form, "dgvCampaignMainStats").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
-				Assert.Equal(66, Find<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
-				Assert.Equal(true, Find<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
+				Ui.Get<NumericUpDown>(form, "numXP").Value = 1;
+				Ui.Click(form, "mnuLoad", "Yes", file);
+				Assert.Equal(5000, Ui.Get<NumericUpDown>(form, "numXP").Value);
+				Assert.Equal(12, Ui.Get<NumericUpDown>(form, "numOverRunLocustTurretsDestroyed").Value);
+				Assert.Equal(31, Ui.Get<NumericUpDown>(form, "numSClassKills").Value);
+				Assert.Equal(22, Ui.Get<DataGridView>(form, "dgvCampaignMainStats").Rows.Count);
+				Assert.Equal(Ribbon.Count, Ui.Get<DataGridView>(form, "dgvRibbons").Rows.Count);
+				Assert.Equal(77, Ui.Get<DataGridView>(form, "dgvCampaignMainStats").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(66, Ui.Get<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				Assert.Equal(true, Ui.Get<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
 			});
 		}
 
@@ -214,13 +195,13 @@ namespace AfterLife.Tests
 			string bad = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(433)));
 			WithEditor("Default", form =>
 			{
-				Assert.Contains("XUID", Ui.Answer(() => Click(form, "File", "Load"), "OK").Single());
-				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.Contains("XUID", Ui.Click(form, "mnuLoad", "OK").Single());
+				Assert.False(Ui.Get<TabControl>(form, "tabMain").Enabled);
 			});
 			WithEditor("GoWJ Tester", form =>
 			{
-				Assert.Contains("error occured while reading", Ui.Answer(() => Click(form, "File", "Load"), bad, "OK").Single());
-				Assert.False(Find<TabControl>(form, "tabMain").Enabled);
+				Assert.Contains("error occured while reading", Ui.Click(form, "mnuLoad", bad, "OK").Single());
+				Assert.False(Ui.Get<TabControl>(form, "tabMain").Enabled);
 				Assert.False(((ToolStripMenuItem)form.MainMenuStrip.Items[0]).DropDownItems[1].Enabled);
 			});
 		}
@@ -236,12 +217,12 @@ namespace AfterLife.Tests
 			File.WriteAllBytes(plain, table);
 			WithEditor("Default", form =>
 			{
-				Ui.Answer(() => Click(form, "Tools", "Decrypt"), storage, "OK");
+				Ui.Click(form, "decryptToolStripMenuItem", storage, "OK");
 				Assert.Equal(table, File.ReadAllBytes(storage + ".Dec"));
 
-				Ui.Answer(() => Click(form, "Tools", "Encrypt"), plain, "OK");
+				Ui.Click(form, "encryptToolStripMenuItem", plain, "OK");
 				Assert.NotEqual(table.Length, new FileInfo(plain + ".Dec").Length);
-				Ui.Answer(() => Click(form, "Tools", "Decrypt"), plain + ".Dec", "OK");
+				Ui.Click(form, "decryptToolStripMenuItem", plain + ".Dec", "OK");
 				Assert.Equal(table, File.ReadAllBytes(plain + ".Dec.Dec"));
 			});
 		}

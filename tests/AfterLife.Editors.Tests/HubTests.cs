@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace AfterLife.Tests
@@ -10,42 +11,54 @@ namespace AfterLife.Tests
 			ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
 
 		[Fact]
-		public void EditorListHoldsTheThreeEditors()
+		public void EditorListOpensEachEditor()
 		{
-			Assert.Equal(new[] { "AfterLife.Editors.BulletWitch", "AfterLife.Editors.CoH", "AfterLife.Editors.GoWJ" },
-				AfterLife.Editors.Values.Select(e => e.Namespace).OrderBy(n => n));
-			Assert.All(AfterLife.Editors.Values, e => Assert.NotNull(e.Image));
+			foreach (string ns in new[] { "AfterLife.Editors.BulletWitch", "AfterLife.Editors.CoH", "AfterLife.Editors.GoWJ" })
+			{
+				using (Form editor = Ui.Open(ns))
+				{
+					Assert.Equal(ns + ".frmMain", editor.GetType().FullName);
+					Assert.True(editor.Visible);
+				}
+			}
 		}
 
 		[Fact]
-		public void ProfilesAreAddedChosenAndRemovedInTheConfigFile()
+		public void ManageProfilesAddsAndRemovesAndThePickerChoosesTheDefault()
 		{
-			int updates = 0;
-			OnProfileUpdate count = () => updates++;
-			AfterLife.OnProfileUpdate += count;
-			try
+			ComboBox picker = Ui.Get<ComboBox>(Ui.Hub, "cboProfile");
+			using (frmProfiles dialog = new frmProfiles())
 			{
-				AfterLife.AddProfile("a", "0102030405060708");
-				AfterLife.AddProfile("Tester", "00000000000000FF");
+				dialog.Show();
+				void Add(string name, string xuid, params string[] answers)
+				{
+					Ui.Get<TextBox>(dialog, "txtName").Text = name;
+					Ui.Get<TextBox>(dialog, "txtXUID").Text = xuid;
+					Assert.Equal(answers.Length, Ui.Click(dialog, "cmdAdd", answers).Count);
+				}
+				Add("a", "0102030405060708");
+				Add("Tester", "FF");
+				Add("Tester", "01", "OK"); // a duplicate name is refused
+				Add("Bad", "XYZ", "OK");   // so is an XUID that is not hex
 				Assert.Equal("Default;0000000000000000;a;0102030405060708;Tester;00000000000000FF", Saved("Profiles"));
 				Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, AfterLife.Profiles["a"].XUID);
+				Assert.Equal(new[] { "a", "Default", "Tester" }, picker.Items.Cast<string>());
 
-				AfterLife.DefaultProfile = "Tester";
+				picker.SelectedItem = "Tester";
 				Assert.Equal("Tester", Saved("DefaultProfile"));
 				Assert.False(AfterLife.IsDefaultSelected);
 				Assert.Equal(255, AfterLife.DefaultXUID[7]);
+				picker.SelectedItem = "Default";
 
 				// "a" also stands inside "Default": only its own entry goes.
-				AfterLife.RemoveProfile("a");
-				AfterLife.RemoveProfile("Tester");
+				foreach (string name in new[] { "a", "Tester" })
+				{
+					Ui.Get<ListBox>(dialog, "lstProfiles").SelectedItem = name;
+					Ui.Click(dialog, "cmdRemove");
+				}
 				Assert.Equal("Default;0000000000000000", Saved("Profiles"));
-				Assert.Equal(new[] { "Default" }, AfterLife.Profiles.Keys);
-				Assert.Equal(4, updates);
-			}
-			finally
-			{
-				AfterLife.OnProfileUpdate -= count;
-				AfterLife.DefaultProfile = "Default";
+				Assert.Equal(new[] { "Default" }, picker.Items.Cast<string>());
+				Assert.Equal("Default", Saved("DefaultProfile"));
 			}
 		}
 	}

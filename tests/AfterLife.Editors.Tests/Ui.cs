@@ -16,14 +16,18 @@ namespace AfterLife.Tests
 	{
 		private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
 
+		/// <summary>The hub window, made once as the program's start makes it.</summary>
+		public static frmMain Hub => AfterLife.MainWindow ?? (AfterLife.MainWindow = new frmMain());
+
 		/// <summary>Opens the editor from the hub's list.</summary>
 		public static Form Open(string editorNamespace)
 		{
-			if (AfterLife.MainWindow == null)
-			{
-				AfterLife.MainWindow = new frmMain();
-			}
-			return frmMain.OpenEditor(AfterLife.Editors.Values.First(e => e.Namespace == editorNamespace));
+			Hub.Show();
+			ListView list = Get<ListView>(Hub, "lstEditors");
+			list.Items.Cast<ListViewItem>().Single(i => ((Editor)i.Tag).Namespace == editorNamespace).Selected = true;
+			typeof(frmMain).GetMethod("lstEditors_ItemActivate", Own).Invoke(Hub, new object[] { list, System.EventArgs.Empty });
+			list.SelectedItems.Clear();
+			return Application.OpenForms.Cast<Form>().Last();
 		}
 
 		public static T Get<T>(Form form, string name) => (T)form.GetType().GetField(name, Own).GetValue(form);
