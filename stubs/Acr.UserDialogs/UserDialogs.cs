@@ -52,36 +52,29 @@ namespace Acr.UserDialogs
 
     public class ActionSheetOption
     {
-        public ActionSheetOption(string text, Action action, object icon) { Text = text; Action = action; ItemIcon = icon; }
+        public ActionSheetOption(string text, Action action) { Text = text; Action = action; }
         public string Text { get; }
         public Action Action { get; }
-        public object ItemIcon { get; }
     }
 
     public class ActionSheetConfig
     {
-        public string Title { get; set; }
         public IList<ActionSheetOption> Options { get; } = new List<ActionSheetOption>();
         public ActionSheetOption Cancel { get; private set; }
 
+        /// <summary>The console shows options by their text, with no icon.</summary>
         public ActionSheetConfig Add(string text, Action action = null, object icon = null)
         {
-            Options.Add(new ActionSheetOption(text, action, icon));
+            Options.Add(new ActionSheetOption(text, action));
             return this;
         }
 
         /// <summary>Bottom sheet or centred list: one list of lines on the console either way.</summary>
-        public bool UseBottomSheet { get; set; }
-
-        public ActionSheetConfig SetUseBottomSheet(bool useBottomSheet)
-        {
-            UseBottomSheet = useBottomSheet;
-            return this;
-        }
+        public ActionSheetConfig SetUseBottomSheet(bool useBottomSheet) => this;
 
         public ActionSheetConfig SetCancel(string text = "Cancel", Action action = null)
         {
-            Cancel = new ActionSheetOption(text, action, null);
+            Cancel = new ActionSheetOption(text, action);
             return this;
         }
     }
@@ -159,7 +152,7 @@ namespace Acr.UserDialogs
 
         public void ActionSheet(ActionSheetConfig config)
         {
-            var lines = new List<string> { $"[actions] {config.Title}" };
+            var lines = new List<string> { "[actions]" };
             for (var i = 0; i < config.Options.Count; i++)
                 lines.Add($"  {i + 1}. {config.Options[i].Text}");
             if (config.Cancel != null) lines.Add($"  0. {config.Cancel.Text}");

@@ -12,16 +12,13 @@ namespace FAB.Forms
     {
         public static readonly BindableProperty SourceProperty = BindableProperty.Create(nameof(Source), typeof(ImageSource), typeof(FloatingActionButton));
         public static readonly BindableProperty CommandProperty = BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(FloatingActionButton));
-        public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create(nameof(CommandParameter), typeof(object), typeof(FloatingActionButton));
 
         public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
         public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
-        public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
         public FabSize Size { get; set; }
         public bool HasShadow { get; set; }
         public Color RippleColor { get; set; }
         public Color NormalColor { get; set; }
-        public Color PressedColor { get; set; }
         public Color DisabledColor { get; set; }
 
         public event EventHandler Clicked;
@@ -31,8 +28,8 @@ namespace FAB.Forms
         {
             if (!IsEnabled) return;
             Clicked?.Invoke(this, EventArgs.Empty);
-            if (Command?.CanExecute(CommandParameter) ?? false)
-                Command.Execute(CommandParameter);
+            if (Command?.CanExecute(null) ?? false)
+                Command.Execute(null);
         }
     }
 }

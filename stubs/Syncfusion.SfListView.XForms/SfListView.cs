@@ -20,7 +20,6 @@ namespace Syncfusion.ListView.XForms
 
     public class ItemHoldingEventArgs : EventArgs
     {
-        public object ItemData { get; set; }
     }
 
     public class ItemSelectionChangedEventArgs : EventArgs

@@ -27,7 +27,6 @@ namespace Xamarin.Forms.Maps
 
         public double Meters { get; }
 
-        public static Distance FromMeters(double meters) => new Distance(meters);
         public static Distance FromKilometers(double kilometers) => new Distance(kilometers * 1000);
     }
 
