@@ -11,7 +11,6 @@ public record UserIn(string first_name, string last_name, string address, string
 
 public static class Accounts
 {
-    static readonly IResult Unauthenticated = Results.Json(new { message = "Unauthenticated." }, statusCode: 401);
 
     public static void MapAccounts(this WebApplication app, Store store)
     {
@@ -72,7 +71,7 @@ public static class Accounts
         app.MapGet("/me", (HttpRequest request) =>
         {
             lock (store)
-                return store.UserOf(request) is { } user ? Results.Json(user) : Unauthenticated;
+                return store.UserOf(request) is { } user ? Results.Json(user) : Api.Unauthenticated;
         });
 
         // The app posts its whole profile; a password is changed only when one is sent.
@@ -81,7 +80,7 @@ public static class Accounts
             lock (store)
             {
                 var user = store.UserOf(request);
-                if (user == null) return Unauthenticated;
+                if (user == null) return Api.Unauthenticated;
                 var errors = Validate(store, body, user);
                 if (errors.Count > 0) return Api.Invalid(errors);
                 Fill(user, body);
@@ -95,7 +94,7 @@ public static class Accounts
             lock (store)
             {
                 var user = store.UserOf(request);
-                if (user == null) return Unauthenticated;
+                if (user == null) return Api.Unauthenticated;
                 store.Users.Remove(user);
                 foreach (var token in store.Tokens.Where(t => t.Value == user.uuid).Select(t => t.Key).ToList())
                     store.Tokens.Remove(token);

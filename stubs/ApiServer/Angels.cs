@@ -19,7 +19,6 @@ public record AngelIn(string first_name, string last_name, string phone, string 
 
 public static class Angels
 {
-    static readonly IResult Unauthenticated = Results.Json(new { message = "Unauthenticated." }, statusCode: 401);
     static readonly IResult NotFound = Results.Json(new { message = "Anjo não encontrado" }, statusCode: 404);
 
     public static void MapAngels(this WebApplication app, Store store)
@@ -27,14 +26,14 @@ public static class Angels
         app.MapGet("/angel", (HttpRequest request) =>
         {
             lock (store)
-                return store.UserOf(request) is { } user ? Results.Json(store.Angels.Where(a => a.owner == user.uuid)) : Unauthenticated;
+                return store.UserOf(request) is { } user ? Results.Json(store.Angels.Where(a => a.owner == user.uuid)) : Api.Unauthenticated;
         });
 
         app.MapPost("/angel", (HttpRequest request, AngelIn body) =>
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 var errors = Validate(store, body, user, null);
                 if (errors.Count > 0) return Api.Invalid(errors);
                 var angel = new Angel { owner = user.uuid };
@@ -48,7 +47,7 @@ public static class Angels
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, uuid) is not { } angel) return NotFound;
                 var errors = Validate(store, body, user, angel);
                 if (errors.Count > 0) return Api.Invalid(errors);
@@ -62,7 +61,7 @@ public static class Angels
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, uuid) is not { } angel) return NotFound;
                 store.Angels.Remove(angel);
                 return Results.Json(new { status = "Anjo deletado com sucesso" });

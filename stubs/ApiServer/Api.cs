@@ -31,6 +31,9 @@ public static class Api
         return app;
     }
 
+    /// <summary>The reply to a call without a known token.</summary>
+    public static readonly IResult Unauthenticated = Results.Json(new { message = "Unauthenticated." }, statusCode: 401);
+
     /// <summary>The reply the app reads as a failure: a message and, per field, its messages.</summary>
     public static IResult Invalid(Dictionary<string, List<string>> errors, int status = 422,
         string message = "The given data was invalid.") =>

@@ -8,7 +8,6 @@ public record Certificate(string user_uuid, string number, string file, string s
 
 public static class Lifebox
 {
-    static readonly IResult Unauthenticated = Results.Json(new { message = "Unauthenticated." }, statusCode: 401);
     static readonly IResult NotFound = Results.Json(new { message = "Usuário não encontrado" }, statusCode: 404);
 
     public static void MapLifebox(this WebApplication app, Store store)
@@ -18,14 +17,14 @@ public static class Lifebox
             lock (store)
                 return store.UserOf(request) is { } me
                     ? Results.Json(store.Users.Where(u => Named(store, u, me)).Select(Json))
-                    : Unauthenticated;
+                    : Api.Unauthenticated;
         });
 
         app.MapGet("/lifebox/{userUuid}", (HttpRequest request, string userUuid) =>
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } me) return Unauthenticated;
+                if (store.UserOf(request) is not { } me) return Api.Unauthenticated;
                 if (store.Users.FirstOrDefault(u => u.uuid == userUuid && Named(store, u, me)) is not { } owner) return NotFound;
                 var blocked = !store.Certificates.Any(c => c.user_uuid == owner.uuid);
                 return Results.Json(Shared(store, me).Where(s => s.owner == owner.uuid).Select(s =>
@@ -42,7 +41,7 @@ public static class Lifebox
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } me) return Unauthenticated;
+                if (store.UserOf(request) is not { } me) return Api.Unauthenticated;
                 var secret = Shared(store, me).FirstOrDefault(s => s.uuid == id && store.Certificates.Any(c => c.user_uuid == s.owner));
                 return secret == null
                     ? Results.Json(new { message = "Segredo não encontrado" }, statusCode: 404)
@@ -58,7 +57,7 @@ public static class Lifebox
             var form = await request.ReadFormAsync();
             lock (store)
             {
-                if (store.UserOf(request) is not { } me) return Unauthenticated;
+                if (store.UserOf(request) is not { } me) return Api.Unauthenticated;
                 var file = form.Files.GetFile("file");
                 string number = form["number"];
                 if (file == null && string.IsNullOrWhiteSpace(number))
@@ -71,13 +70,7 @@ public static class Lifebox
                 var now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 string address = null;
                 if (file != null)
-                {
-                    var id = Guid.NewGuid().ToString("N");
-                    using var bytes = new MemoryStream();
-                    file.CopyTo(bytes);
-                    store.Files[id] = new StoredFile(file.FileName, bytes.ToArray());
-                    address = $"{request.Scheme}://{request.Host}/file/{id}";
-                }
+                    address = Secrets.Save(store, request, file);
                 var certificate = new Certificate(user.uuid, number, address, me.uuid, now);
                 store.Certificates.Add(certificate);
                 user.dead_at ??= now;

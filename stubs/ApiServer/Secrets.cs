@@ -39,7 +39,6 @@ public record StoredFile(string name, byte[] bytes);
 
 public static class Secrets
 {
-    static readonly IResult Unauthenticated = Results.Json(new { message = "Unauthenticated." }, statusCode: 401);
     static readonly IResult NotFound = Results.Json(new { message = "Segredo não encontrado" }, statusCode: 404);
 
     public static void MapSecrets(this WebApplication app, Store store)
@@ -49,7 +48,7 @@ public static class Secrets
             lock (store)
                 return store.UserOf(request) is { } user
                     ? Results.Json(store.Secrets.Where(s => s.owner == user.uuid && s.status == "active").Select(s => Json(store, s)))
-                    : Unauthenticated;
+                    : Api.Unauthenticated;
         });
 
         app.MapPost("/secret", async (HttpRequest request) =>
@@ -57,7 +56,7 @@ public static class Secrets
             var form = await request.ReadFormAsync();
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Validate(form) is { } invalid) return invalid;
                 var secret = new Secret { owner = user.uuid };
                 Fill(store, request, secret, form);
@@ -71,7 +70,7 @@ public static class Secrets
             var form = await request.ReadFormAsync();
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, id) is not { } secret) return NotFound;
                 if (Validate(form) is { } invalid) return invalid;
                 Fill(store, request, secret, form);
@@ -84,7 +83,7 @@ public static class Secrets
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, id) is not { } secret) return NotFound;
                 if (secret.status == "trashed") store.Secrets.Remove(secret);
                 else secret.status = "trashed";
@@ -97,14 +96,14 @@ public static class Secrets
             lock (store)
                 return store.UserOf(request) is { } user
                     ? Results.Json(store.Secrets.Where(s => s.owner == user.uuid && s.status == "trashed").Select(s => Json(store, s)))
-                    : Unauthenticated;
+                    : Api.Unauthenticated;
         });
 
         app.MapPost("/secret/{id:guid}/restore", (HttpRequest request, Guid id) =>
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, id) is not { } secret) return NotFound;
                 secret.status = "active";
                 return Results.Json(new { model = Json(store, secret), status = "success" });
@@ -115,7 +114,7 @@ public static class Secrets
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 return Find(store, user, id) is { } secret ? Results.Json(Ordered(secret)) : NotFound;
             }
         });
@@ -125,7 +124,7 @@ public static class Secrets
             var form = await request.ReadFormAsync();
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, id) is not { } secret) return NotFound;
                 var message = new Message();
                 if (!FillMessage(store, request, message, form))
@@ -140,7 +139,7 @@ public static class Secrets
             var form = await request.ReadFormAsync();
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 if (Find(store, user, id)?.messages.FirstOrDefault(m => m.uuid == msgId) is not { } message) return NotFound;
                 FillMessage(store, request, message, form);
                 return Results.Json(new { model = message, status = "success" });
@@ -151,7 +150,7 @@ public static class Secrets
         {
             lock (store)
             {
-                if (store.UserOf(request) is not { } user) return Unauthenticated;
+                if (store.UserOf(request) is not { } user) return Api.Unauthenticated;
                 var secret = Find(store, user, id);
                 if (secret?.messages.FirstOrDefault(m => m.uuid == msgId) is not { } message) return NotFound;
                 secret.messages.Remove(message);
@@ -220,7 +219,7 @@ public static class Secrets
     static double? Number(string text) =>
         double.TryParse(text?.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? value : null;
 
-    static string Save(Store store, HttpRequest request, IFormFile file)
+    internal static string Save(Store store, HttpRequest request, IFormFile file)
     {
         var id = Guid.NewGuid().ToString("N");
         using var bytes = new MemoryStream();
