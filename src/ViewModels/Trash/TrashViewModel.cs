@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -77,26 +78,10 @@ namespace AfterLife.ViewModels.Trash
             if (selecionados == null || !selecionados.Any())
                 return;
 
-            try
-            {
-                UserDialogs.Instance.ShowLoading(_restaurar ? "Restaurando" : "Excluindo");
-                await Task.Run(() =>
-                {
-                    foreach (var segredo in selecionados)
-                    {
-                        if (_restaurar)
-                            SegredoInativoBackend.Restaurar(segredo);
-                        else
-                            SegredoInativoBackend.Excluir(segredo);
-                    }
-                });
-                UserDialogs.Instance.HideLoading();
-            }
-            catch (Exception)
-            {
-                UserDialogs.Instance.HideLoading();
-                UserDialogs.Instance.ShowError("Ocorreu um erro. Tente novamente mais tarde", 2000);
-            }
+            if (_restaurar)
+                await Executar(selecionados, "Restaurando", SegredoInativoBackend.Restaurar);
+            else
+                await Executar(selecionados, "Excluindo", SegredoInativoBackend.Excluir);
 
             HeaderVisible = false;
             ToggleSelect?.Invoke();
@@ -117,10 +102,19 @@ namespace AfterLife.ViewModels.Trash
             if (todos == null || !todos.Any())
                 return;
 
+            await Executar(todos, "Excluindo", SegredoInativoBackend.Excluir);
+            RefreshPage();
+        }
+
+        /// <summary>
+        /// Runs the backend call on each secret behind a loading dialog; a failure shows an error.
+        /// </summary>
+        async Task Executar(List<SegredoModel> segredos, string titulo, Action<SegredoModel> acao)
+        {
             try
             {
-                UserDialogs.Instance.ShowLoading("Excluindo");
-                await Task.Run(() => todos.ForEach(SegredoInativoBackend.Excluir));
+                UserDialogs.Instance.ShowLoading(titulo);
+                await Task.Run(() => segredos.ForEach(acao));
                 UserDialogs.Instance.HideLoading();
             }
             catch (Exception)
@@ -128,8 +122,6 @@ namespace AfterLife.ViewModels.Trash
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.ShowError("Ocorreu um erro. Tente novamente mais tarde", 2000);
             }
-
-            RefreshPage();
         }
 
         public async void RefreshPage()
