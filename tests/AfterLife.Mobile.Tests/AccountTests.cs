@@ -27,15 +27,8 @@ public class AccountTests : IClassFixture<Phone>
     /// <summary>Closes the intro, signs in and waits for the home tabs.</summary>
     PerfilViewModel SignIn(string email, string password)
     {
-        phone.Ui(() => ((StepsViewModel)Modal.BindingContext).ListaPassos.Last().EnviarCommand.Execute(null));
-        phone.Ui(() =>
-        {
-            LoginVm.Login = email;
-            LoginVm.Senha = password;
-            LoginVm.EntrarCommand.Execute(null);
-        });
-        phone.Until(() => phone.Current is HomeTabbed, "home tabs shown");
-        return phone.Ui(() => (PerfilViewModel)((HomeTabbed)phone.Current).Children.OfType<PerfilPage>().Single().BindingContext);
+        var home = phone.SignIn(email, password);
+        return phone.Ui(() => (PerfilViewModel)home.Children.OfType<PerfilPage>().Single().BindingContext);
     }
 
     [Fact]
@@ -137,7 +130,7 @@ public class AccountTests : IClassFixture<Phone>
         Assert.Equal(("Eva Maria", "11 5555-0000", new DateTime(1985, 3, 4), "pw"),
             (lido.first_name, lido.phone, lido.DataAniversario, phone.Store.FindByEmail("eva@example.com").password));
 
-        phone.Ui(() => ((IMenuItemController)phone.Current.Children().OfType<PerfilPage>().Single().ToolbarItems.Single()).Activate());
+        phone.Ui(() => ((IMenuItemController)((HomeTabbed)phone.Current).Children.OfType<PerfilPage>().Single().ToolbarItems.Single()).Activate());
         phone.Until(() => phone.Current is LoginPage, "logged out");
     }
 
@@ -174,7 +167,3 @@ public class AccountTests : IClassFixture<Phone>
     }
 }
 
-static class PageExtensions
-{
-    public static IEnumerable<Page> Children(this Page page) => ((TabbedPage)page).Children;
-}

@@ -1,7 +1,5 @@
 using System.Windows.Input;
 using AfterLife.ViewModels.Angels;
-using AfterLife.ViewModels.Login;
-using AfterLife.ViewModels.PrimeiroAcesso;
 using AfterLife.Views.Angels;
 using AfterLife.Views.Home;
 using ApiServer;
@@ -35,15 +33,8 @@ public class AngelTests : IClassFixture<Phone>
         lock (phone.Store)
             foreach (var anjo in anjos) { anjo.owner = user.uuid; phone.Store.Angels.Add(anjo); }
         phone.Start(answers);
-        phone.Ui(() => ((StepsViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext).ListaPassos.Last().EnviarCommand.Execute(null));
-        phone.Ui(() =>
-        {
-            var login = (LoginViewModel)phone.Current.BindingContext;
-            login.Login = email;
-            login.Senha = "pw";
-            login.EntrarCommand.Execute(null);
-        });
-        phone.Until(() => phone.Current is HomeTabbed && Lista.ListaAnjos != null, "angels tab loaded");
+        phone.SignIn(email);
+        phone.Until(() => Lista.ListaAnjos != null, "angels tab loaded");
         return user;
     }
 

@@ -1,8 +1,6 @@
 using AfterLife.CustomControllers;
 using AfterLife.Models.Usuario;
 using AfterLife.ViewModels.Liberacao;
-using AfterLife.ViewModels.Login;
-using AfterLife.ViewModels.PrimeiroAcesso;
 using AfterLife.ViewModels.Segredos;
 using AfterLife.Views.Home;
 using AfterLife.Views.Liberacao;
@@ -42,15 +40,8 @@ public class LifeboxTests : IClassFixture<Phone>
 
         // B signs in and opens the Lifebox tab: A is listed, alive, with a lock and a coloured initial.
         phone.Start();
-        phone.Ui(() =>
-        {
-            ((StepsViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext).ListaPassos.Last().EnviarCommand.Execute(null);
-            var login = (LoginViewModel)phone.Current.BindingContext;
-            (login.Login, login.Senha) = ("bia@example.com", "pw");
-            login.EntrarCommand.Execute(null);
-        });
-        phone.Until(() => phone.Current is HomeTabbed, "home tabs shown");
-        var tab = phone.Ui(() => ((HomeTabbed)phone.Current).Children.OfType<TabbedSecretsPage>().Single().Children.OfType<UserListPage>().Single());
+        var home = phone.SignIn("bia@example.com");
+        var tab = phone.Ui(() => home.Children.OfType<TabbedSecretsPage>().Single().Children.OfType<UserListPage>().Single());
         var lista = (UserListViewModel)tab.BindingContext;
         var list = tab.FindByName<ListView>("UserListView");
         phone.Until(() => lista.UserList?.Count == 1 && list.TemplatedItems.Count == 1, "A listed");

@@ -1,6 +1,9 @@
 using Acr.UserDialogs;
 using AfterLife;
 using AfterLife.Helpers;
+using AfterLife.ViewModels.Login;
+using AfterLife.ViewModels.PrimeiroAcesso;
+using AfterLife.Views.Home;
 using ApiServer;
 using Microsoft.AspNetCore.Builder;
 using MobileHost;
@@ -60,6 +63,20 @@ public sealed class Phone : IDisposable
 
     /// <summary>The page the user sees under any modal.</summary>
     public Page Current => Ui(() => ((NavigationPage)Application.Current.MainPage).CurrentPage);
+
+    /// <summary>Closes the intro, signs in on the login page and waits for the home tabs.</summary>
+    public HomeTabbed SignIn(string email, string password = "pw")
+    {
+        Ui(() =>
+        {
+            ((StepsViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext).ListaPassos.Last().EnviarCommand.Execute(null);
+            var login = (LoginViewModel)Current.BindingContext;
+            (login.Login, login.Senha) = (email, password);
+            login.EntrarCommand.Execute(null);
+        });
+        Until(() => Current is HomeTabbed, "home tabs shown");
+        return (HomeTabbed)Current;
+    }
 
     public User AddUser(string email, string password)
     {

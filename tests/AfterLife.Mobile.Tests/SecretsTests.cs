@@ -1,8 +1,6 @@
 using AfterLife.Models.Segredo;
 using AfterLife.ViewModels.Angels;
-using AfterLife.ViewModels.Login;
 using AfterLife.ViewModels.Mapa;
-using AfterLife.ViewModels.PrimeiroAcesso;
 using AfterLife.ViewModels.Segredos;
 using AfterLife.Views.Angels;
 using AfterLife.Views.Home;
@@ -30,16 +28,8 @@ public partial class SecretsTests : IClassFixture<Phone>
         user = phone.AddUser(email, "pw");
         Console.SetIn(new StringReader(picks));
         phone.Start(answers);
-        phone.Ui(() =>
-        {
-            ((StepsViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext).ListaPassos.Last().EnviarCommand.Execute(null);
-            var login = (LoginViewModel)phone.Current.BindingContext;
-            login.Login = email;
-            login.Senha = "pw";
-            login.EntrarCommand.Execute(null);
-        });
-        phone.Until(() => phone.Current is HomeTabbed, "home tabs shown");
-        return phone.Ui(() => ((HomeTabbed)phone.Current).Children.OfType<TabbedSecretsPage>().Single().Children.OfType<SecretsPage>().Single());
+        var home = phone.SignIn(email);
+        return phone.Ui(() => home.Children.OfType<TabbedSecretsPage>().Single().Children.OfType<SecretsPage>().Single());
     }
 
     static SecretsViewModel Lista(SecretsPage page) => (SecretsViewModel)page.BindingContext;
@@ -158,18 +148,6 @@ public partial class SecretsTests : IClassFixture<Phone>
     }
 
     [Fact]
-    public void Move_to_trash_takes_the_secret_off_the_list()
-    {
-        // Action sheet: Move to trash (after gallery, document, angels); then yes.
-        var page = SignIn("tito@example.com", "4\ny\n");
-        var secret = Seed("Old", "a line");
-        var vm = Open(page, 0, 1);
-        phone.Ui(() => vm.PlusCommand.Execute(null));
-        phone.Until(() => phone.Current is HomeTabbed && Lista(page).IsEmpty, "secret gone from the list");
-        Assert.Equal("trashed", secret.status);
-    }
-
-    [Fact]
     public void Saving_without_a_name_or_description_is_refused_with_the_apps_messages()
     {
         var page = SignIn("uma@example.com");
@@ -206,8 +184,12 @@ public partial class SecretsTests : IClassFixture<Phone>
         lida.BloqueadoPorLocalizacao = true;
         Assert.True(lida.BloqueadoPorLocalizacaoESomenteLeitura);
         Environment.SetEnvironmentVariable("AFTERLIFE_POSITION", "-23.5595, -46.6333");
+        var stdout = Console.Out;
+        var opened = new StringWriter();
+        Console.SetOut(opened);
         phone.Ui(() => lida.MostrarMapaDesbloqueio.Execute(null));
-        Thread.Sleep(300);
+        phone.Until(() => opened.ToString().Contains("[open] ") && opened.ToString().Contains("-23.5505"), "driving directions to the place");
+        Console.SetOut(stdout);
         Assert.True(phone.Ui(() => lida.BloqueadoPorLocalizacaoESomenteLeitura));
         Environment.SetEnvironmentVariable("AFTERLIFE_POSITION", "-23.5506, -46.6333");
         phone.Ui(() => lida.MostrarMapaDesbloqueio.Execute(null));

@@ -46,6 +46,7 @@ public partial class SecretsTests
             phone.Ui(() => vm.PlusCommand.Execute(null));
             phone.Until(() => phone.Current is HomeTabbed && (Lista(page).ListaSegredos?.Count ?? 0) == left, "moved to the trash");
         }
+        Assert.True(phone.Ui(() => Lista(page).IsEmpty));
         var trash = Trash;
         phone.Until(() => Lixeira(trash).ListaSegredos?.Count == 3, "three in the trash");
         Assert.Equal(new[] { "Will", "Letter", "Diary" }, Names(trash));
