@@ -14,7 +14,8 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The start and account jobs, through the app's view models against the API stand-in.</summary>
-public class AccountTests : IClassFixture<Phone>
+[Collection(nameof(Phone))]
+public class AccountTests
 {
     readonly Phone phone;
 

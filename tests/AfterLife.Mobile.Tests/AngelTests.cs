@@ -9,7 +9,8 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The angels tab, through AngelsViewModel and AngelAddViewModel against the API stand-in.</summary>
-public class AngelTests : IClassFixture<Phone>
+[Collection(nameof(Phone))]
+public class AngelTests
 {
     readonly Phone phone;
 

@@ -13,7 +13,8 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The Lifebox tab and the death-certificate request, through the app's view models, against the API stand-in.</summary>
-public class LifeboxTests : IClassFixture<Phone>
+[Collection(nameof(Phone))]
+public class LifeboxTests
 {
     readonly Phone phone;
 
@@ -25,9 +26,9 @@ public class LifeboxTests : IClassFixture<Phone>
         // A names B's e-mail as an angel and shares one secret with that angel; another stays A's own.
         var a = phone.AddUser("alice@example.com", "pw");
         a.first_name = "Alice";
-        phone.AddUser("bia@example.com", "pw");
-        var anjo = new Angel { owner = a.uuid, first_name = "Bia", email = "Bia@example.com" };
-        var letter = new Secret { owner = a.uuid, name = "Letter", description = "For Bia", angel_uuids = [anjo.uuid] };
+        phone.AddUser("bela@example.com", "pw");
+        var anjo = new Angel { owner = a.uuid, first_name = "Bela", email = "Bela@example.com" };
+        var letter = new Secret { owner = a.uuid, name = "Letter", description = "For Bela", angel_uuids = [anjo.uuid] };
         letter.messages.AddRange([new Message { type = "text", content = "first", order = 1 }, new Message { type = "text", content = "second", order = 2 }]);
         lock (phone.Store)
         {
@@ -40,7 +41,7 @@ public class LifeboxTests : IClassFixture<Phone>
 
         // B signs in and opens the Lifebox tab: A is listed, alive, with a lock and a coloured initial.
         phone.Start();
-        var home = phone.SignIn("bia@example.com");
+        var home = phone.SignIn("bela@example.com");
         var tab = phone.Ui(() => home.Children.OfType<TabbedSecretsPage>().Single().Children.OfType<UserListPage>().Single());
         var lista = (UserListViewModel)tab.BindingContext;
         var list = tab.FindByName<ListView>("UserListView");

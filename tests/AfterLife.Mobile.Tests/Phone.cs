@@ -8,6 +8,7 @@ using ApiServer;
 using Microsoft.AspNetCore.Builder;
 using MobileHost;
 using Xamarin.Forms;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -15,21 +16,20 @@ namespace AfterLife.Mobile.Tests;
 
 /// <summary>
 /// The API stand-in on a free loopback port, and the stand-in phone's UI thread, for all tests.
+/// The app reads its backend address once per process, so one server serves the whole run.
 /// </summary>
-public sealed class Phone : IDisposable
+[CollectionDefinition(nameof(Phone))]
+public sealed class Phone : IDisposable, ICollectionFixture<Phone>
 {
     public Store Store { get; } = new();
     readonly WebApplication server;
     StringWriter screen;
-    static string url = "http://127.0.0.1:0";
 
     public Phone()
     {
-        // The app reads its backend address once per process, so each test class's server
-        // takes the port the first one got.
-        server = Api.Build(new[] { "--urls", url }, Store);
+        server = Api.Build(new[] { "--urls", "http://127.0.0.1:0" }, Store);
         server.StartAsync().GetAwaiter().GetResult();
-        Environment.SetEnvironmentVariable("AFTERLIFE_API_URL", url = server.Urls.First());
+        Environment.SetEnvironmentVariable("AFTERLIFE_API_URL", server.Urls.First());
         if (MainThread.Thread == null) MainThread.StartLoop();
         HeadlessPlatform.Init();
     }

@@ -15,7 +15,8 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The Secrets tab: secrets and their lines through the app's view models, against the API stand-in.</summary>
-public partial class SecretsTests : IClassFixture<Phone>
+[Collection(nameof(Phone))]
+public partial class SecretsTests
 {
     readonly Phone phone;
     User user;
