@@ -1,8 +1,6 @@
 using AfterLife.CustomControllers;
 using AfterLife.Models.Usuario;
 using AfterLife.ViewModels.Liberacao;
-using AfterLife.ViewModels.Login;
-using AfterLife.ViewModels.PrimeiroAcesso;
 using AfterLife.ViewModels.Segredos;
 using AfterLife.Views.Home;
 using AfterLife.Views.Liberacao;
@@ -15,7 +13,8 @@ using Xunit;
 namespace AfterLife.Mobile.Tests;
 
 /// <summary>The Lifebox tab and the death-certificate request, through the app's view models, against the API stand-in.</summary>
-public class LifeboxTests : IClassFixture<Phone>
+[Collection(nameof(Phone))]
+public class LifeboxTests
 {
     readonly Phone phone;
 
@@ -27,9 +26,9 @@ public class LifeboxTests : IClassFixture<Phone>
         // A names B's e-mail as an angel and shares one secret with that angel; another stays A's own.
         var a = phone.AddUser("alice@example.com", "pw");
         a.first_name = "Alice";
-        phone.AddUser("bia@example.com", "pw");
-        var anjo = new Angel { owner = a.uuid, first_name = "Bia", email = "Bia@example.com" };
-        var letter = new Secret { owner = a.uuid, name = "Letter", description = "For Bia", angel_uuids = [anjo.uuid] };
+        phone.AddUser("bela@example.com", "pw");
+        var anjo = new Angel { owner = a.uuid, first_name = "Bela", email = "Bela@example.com" };
+        var letter = new Secret { owner = a.uuid, name = "Letter", description = "For Bela", angel_uuids = [anjo.uuid] };
         letter.messages.AddRange([new Message { type = "text", content = "first", order = 1 }, new Message { type = "text", content = "second", order = 2 }]);
         lock (phone.Store)
         {
@@ -42,15 +41,8 @@ public class LifeboxTests : IClassFixture<Phone>
 
         // B signs in and opens the Lifebox tab: A is listed, alive, with a lock and a coloured initial.
         phone.Start();
-        phone.Ui(() =>
-        {
-            ((StepsViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext).ListaPassos.Last().EnviarCommand.Execute(null);
-            var login = (LoginViewModel)phone.Current.BindingContext;
-            (login.Login, login.Senha) = ("bia@example.com", "pw");
-            login.EntrarCommand.Execute(null);
-        });
-        phone.Until(() => phone.Current is HomeTabbed, "home tabs shown");
-        var tab = phone.Ui(() => ((HomeTabbed)phone.Current).Children.OfType<TabbedSecretsPage>().Single().Children.OfType<UserListPage>().Single());
+        var home = phone.SignIn("bela@example.com");
+        var tab = phone.Ui(() => home.Children.OfType<TabbedSecretsPage>().Single().Children.OfType<UserListPage>().Single());
         var lista = (UserListViewModel)tab.BindingContext;
         var list = tab.FindByName<ListView>("UserListView");
         phone.Until(() => lista.UserList?.Count == 1 && list.TemplatedItems.Count == 1, "A listed");
