@@ -89,7 +89,7 @@ namespace AfterLife
             OnProfileUpdate.Invoke();
             string curr = con.AppSettings.Settings["Profiles"].Value;
             int index = (";" + curr).IndexOf($";{name};");
-            UpdateSetting("Profiles", (curr.Substring(0, index) + curr.Substring(index + name.Length + 17)).TrimEnd(';').Replace(";;", ";"));
+            UpdateSetting("Profiles", (curr.Substring(0, index) + curr.Substring(index + name.Length + 17)).Trim(';').Replace(";;", ";"));
         }
 
         /// <summary>

@@ -50,12 +50,20 @@ namespace AfterLife.Tests
 				Assert.Equal(255, AfterLife.DefaultXUID[7]);
 				picker.SelectedItem = "Default";
 
-				// "a" also stands inside "Default": only its own entry goes.
-				foreach (string name in new[] { "a", "Tester" })
+				void Remove(params string[] names)
 				{
-					Ui.Get<ListBox>(dialog, "lstProfiles").SelectedItem = name;
-					Ui.Click(dialog, "cmdRemove");
+					foreach (string name in names)
+					{
+						Ui.Get<ListBox>(dialog, "lstProfiles").SelectedItem = name;
+						Ui.Click(dialog, "cmdRemove");
+					}
 				}
+				// "a" also stands inside "Default": only its own entry goes. The first entry
+				// leaves no separator in front.
+				Remove("a", "Default");
+				Assert.Equal("Tester;00000000000000FF", Saved("Profiles"));
+				Add("Default", "0000000000000000");
+				Remove("Tester");
 				Assert.Equal("Default;0000000000000000", Saved("Profiles"));
 				Assert.Equal(new[] { "Default" }, picker.Items.Cast<string>());
 				Assert.Equal("Default", Saved("DefaultProfile"));
