@@ -186,6 +186,18 @@ namespace AfterLife.Tests
 				Assert.Equal(77, Ui.Get<DataGridView>(form, "dgvCampaignMainStats").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
 				Assert.Equal(66, Ui.Get<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
 				Assert.Equal(true, Ui.Get<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
+
+				// An unsaved edit, its cell clicked again (its text now "1,234", which Mono can't parse
+				// back), then two loads: each empties the edited grid and shows the file's values.
+				DataGridView stats = Ui.Get<DataGridView>(form, "dgvCampaignMainStats");
+				Edit(stats, "Kills", "1234");
+				stats.BeginEdit(true);
+				for (int load = 0; load < 2; load++)
+				{
+					Assert.Single(Ui.Click(form, "mnuLoad", "Yes", file));
+					Assert.Equal(22, stats.Rows.Count);
+					Assert.Equal(77, stats.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
+				}
 			});
 		}
 

@@ -175,8 +175,14 @@ namespace AfterLife.Editors.GoWJ
         /// </summary>
         private void ClearForm()
         {
-            foreach (DataGridView dgv in new[] { dgvCampaignMainStats, dgvCampaignEnemies, dgvVersusMainStats, dgvOverRunMainStats, dgvOverRunCogMainStats, dgvOverRunCogEnemies, dgvOverRunLocustMainStats, dgvOverRunLocustEnemies, dgvSurvivalMainStats, dgvSurvivalEnemies, dgvRibbons })
+            foreach (DataGridView dgv in new[] { dgvCampaignMainStats, dgvCampaignEnemies, dgvVersusMainStats, dgvOverRunMainStats, dgvOverRunCogMainStats, dgvOverRunCogEnemies, dgvOverRunLocustMainStats, dgvOverRunLocustEnemies, dgvSurvivalMainStats, dgvSurvivalEnemies, dgvRibbons,
+                dgvCampaignWeapons, dgvVersusModes, dgvVersusWeapons, dgvOClassSpecial, dgvOverRunCogWeapons, dgvOverRunLocustSpecialStat, dgvOverRunLocustWeapons, dgvSurvivalClassSpecial, dgvSurvivalWeapons, dgvUnlockables })
+            {
+                // An edit still open belongs to the old data. Mono commits it even unchanged, and its
+                // "N0" text (e.g. "1,234") fails to parse, which left a removed cell current.
+                dgv.CancelEdit();
                 dgv.Rows.Clear();
+            }
 
             foreach (ComboBox cbo in new[] { cboCampaignWeapons, cboVersusModes, cboVersusWeapons, cboOverRunCogWeapons_Weapon, cboOverRunLocustWeapons_Weapon, cboSurvivalWeapons, cboMedal })
                 cbo.Items.Clear();
