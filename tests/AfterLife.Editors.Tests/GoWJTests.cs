@@ -187,10 +187,17 @@ namespace AfterLife.Tests
 				Assert.Equal(66, Ui.Get<DataGridView>(form, "dgvCampaignWeapons").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Kills").Cells[1].Value);
 				Assert.Equal(true, Ui.Get<DataGridView>(form, "dgvUnlockables").Rows[0].Cells[0].Value);
 
-				// An unsaved edit, its cell clicked again (its text now "1,234", which Mono can't parse
-				// back), then two loads: each empties the edited grid and shows the file's values.
+				// An unsaved edit, its cell clicked again (its text "1,234" under "N0"), another row's
+				// cell clicked and the first one again, then two loads: each empties the edited grid
+				// and shows the file's values.
 				DataGridView stats = Ui.Get<DataGridView>(form, "dgvCampaignMainStats");
 				Edit(stats, "Kills", "1234");
+				DataGridViewCell kills = stats.CurrentCell, deaths = stats.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Deaths").Cells[1];
+				stats.BeginEdit(true);
+				stats.CurrentCell = deaths;
+				Assert.Same(deaths, stats.CurrentCell);
+				Assert.Equal(1234, kills.Value);
+				stats.CurrentCell = kills;
 				stats.BeginEdit(true);
 				for (int load = 0; load < 2; load++)
 				{

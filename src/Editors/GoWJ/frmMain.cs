@@ -18,7 +18,17 @@ namespace AfterLife.Editors.GoWJ
         /// </summary>
         private void frmMain_Load(object sender, EventArgs e)
         {
+            // Under Mono, leaving a cell commits its editing text even unchanged, and the "N0" text of
+            // a value of 1,000 or more (e.g. "1,234") fails to parse, which kept that cell current.
+            foreach (DataGridView dgv in Grids)
+                dgv.EditingControlShowing += (s, ev) => ev.Control.Text = Convert.ToString(dgv.CurrentCell.Value);
         }
+
+        /// <summary>
+        /// The grids with editable cells.
+        /// </summary>
+        private DataGridView[] Grids => new[] { dgvCampaignMainStats, dgvCampaignEnemies, dgvVersusMainStats, dgvOverRunMainStats, dgvOverRunCogMainStats, dgvOverRunCogEnemies, dgvOverRunLocustMainStats, dgvOverRunLocustEnemies, dgvSurvivalMainStats, dgvSurvivalEnemies, dgvRibbons,
+            dgvCampaignWeapons, dgvVersusModes, dgvVersusWeapons, dgvOClassSpecial, dgvOverRunCogWeapons, dgvOverRunLocustSpecialStat, dgvOverRunLocustWeapons, dgvSurvivalClassSpecial, dgvSurvivalWeapons, dgvUnlockables };
 
         /// <summary>
         /// Releases the open container when the window closes.
@@ -175,11 +185,9 @@ namespace AfterLife.Editors.GoWJ
         /// </summary>
         private void ClearForm()
         {
-            foreach (DataGridView dgv in new[] { dgvCampaignMainStats, dgvCampaignEnemies, dgvVersusMainStats, dgvOverRunMainStats, dgvOverRunCogMainStats, dgvOverRunCogEnemies, dgvOverRunLocustMainStats, dgvOverRunLocustEnemies, dgvSurvivalMainStats, dgvSurvivalEnemies, dgvRibbons,
-                dgvCampaignWeapons, dgvVersusModes, dgvVersusWeapons, dgvOClassSpecial, dgvOverRunCogWeapons, dgvOverRunLocustSpecialStat, dgvOverRunLocustWeapons, dgvSurvivalClassSpecial, dgvSurvivalWeapons, dgvUnlockables })
+            foreach (DataGridView dgv in Grids)
             {
-                // An edit still open belongs to the old data. Mono commits it even unchanged, and its
-                // "N0" text (e.g. "1,234") fails to parse, which left a removed cell current.
+                // An edit still open belongs to the old data; Mono would commit it into the new.
                 dgv.CancelEdit();
                 dgv.Rows.Clear();
             }
