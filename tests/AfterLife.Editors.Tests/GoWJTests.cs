@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using AfterLife.Editors.GoWJ;
 using AfterLife.Tools;
+using AfterLife.Tools.UE;
 using MasterLib;
 using Xunit;
 
@@ -24,7 +25,7 @@ namespace AfterLife.Tests
 		public static int Value(int id) => id == 369 ? 1 : id == 11 || id == 12 ? 0 : id;
 
 		/// <summary>The plain stat table of Int32 entries 0 to 1059, without the skipped ID.</summary>
-		public static byte[] Table(int skip = -1)
+		public static byte[] Table(int skip = -1, Func<int, int> value = null)
 		{
 			int[] ids = Enumerable.Range(0, 1060).Where(i => i != skip).ToArray();
 			using (var ms = new MemoryStream())
@@ -33,7 +34,7 @@ namespace AfterLife.Tests
 				w.Write(ids.Length.Swap());
 				foreach (int id in ids)
 				{
-					w.Write((byte)2); w.Write(id.Swap()); w.Write((byte)1); w.Write(Value(id).Swap()); w.Write((byte)0);
+					w.Write((byte)2); w.Write(id.Swap()); w.Write((byte)1); w.Write((value ?? Value)(id).Swap()); w.Write((byte)0);
 				}
 				return ms.ToArray();
 			}
@@ -79,6 +80,12 @@ namespace AfterLife.Tests
 			Assert.Equal(939, data.OverRun.TeamLocust.FortificationsDestroyed);
 			Assert.Equal(446, data.Survival.MainStats["Kills"].Value);
 			data.Close();
+
+			// An entry of another type is skipped, and not counted in what a save writes.
+			byte[] table = GoWJFile.Table();
+			table[3]++;
+			Array.Resize(ref table, table.Length + 7);
+			Assert.Equal(1060, new UeSystem(table).EntriesCount);
 		}
 
 		[Fact]
@@ -104,6 +111,14 @@ namespace AfterLife.Tests
 			Assert.Equal(9, data.Survival.Weapons["Markza"].Stats["Kills"].Value);
 			Assert.Equal(444, data.Versus.MainStats["Kills"].Value);
 			data.Close();
+
+			// Values that hardly compress: the table takes more than 8 KB compressed.
+			file = GoWJFile.Container(GoWJFile.Storage(GoWJFile.Table(value: id => new Random(id).Next())));
+			data = new PlayerData(file, GoWJFile.XUID);
+			data.Xp = 5;
+			data.WriteData();
+			data.Close();
+			Assert.Equal(5, new PlayerData(file, GoWJFile.XUID).Xp);
 		}
 
 		[Fact]
@@ -233,16 +248,19 @@ namespace AfterLife.Tests
 			Directory.CreateDirectory(dir);
 			string storage = Path.Combine(dir, "PlayerStorage.dat"), plain = Path.Combine(dir, "plain");
 			File.WriteAllBytes(storage, GoWJFile.Storage(table));
-			File.WriteAllBytes(plain, table);
+			// Random bytes: more than 8 KB compressed.
+			byte[] modded = new byte[0x3000];
+			new Random(1).NextBytes(modded);
+			File.WriteAllBytes(plain, modded);
 			WithEditor("Default", form =>
 			{
 				Ui.Click(form, "decryptToolStripMenuItem", storage, "OK");
 				Assert.Equal(table, File.ReadAllBytes(storage + ".Dec"));
 
 				Ui.Click(form, "encryptToolStripMenuItem", plain, "OK");
-				Assert.NotEqual(table.Length, new FileInfo(plain + ".Dec").Length);
+				Assert.NotEqual(modded.Length, new FileInfo(plain + ".Dec").Length);
 				Ui.Click(form, "decryptToolStripMenuItem", plain + ".Dec", "OK");
-				Assert.Equal(table, File.ReadAllBytes(plain + ".Dec.Dec"));
+				Assert.Equal(modded, File.ReadAllBytes(plain + ".Dec.Dec"));
 			});
 		}
 	}

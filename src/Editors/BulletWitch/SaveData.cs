@@ -57,8 +57,17 @@ namespace AfterLife.Editors.BulletWitch
 
 			stfs = new Isolib.STFSPackage.Stfs(file, Isolib.STFSPackage.Endian.Little);
 			// The entry name is fixed. A container without it fails to load.
-			data = stfs.Extract("BulletWitchRecord.txt");
-			ReadData();
+			try
+			{
+				data = stfs.Extract("BulletWitchRecord.txt");
+				ReadData();
+			}
+			catch
+			{
+				// No instance reaches the caller to close the container.
+				stfs.Close();
+				throw;
+			}
 		}
 		#endregion
 

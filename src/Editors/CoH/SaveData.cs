@@ -51,10 +51,19 @@ namespace AfterLife.Editors.CoH
 
 			stfs = new Stfs(file, Isolib.STFSPackage.Endian.Little);
 			// Only the first embedded file of the container is read and later replaced.
-			data = stfs.Extract(((EmbeddedFileEntry)stfs.EmbeddedFiles[0]).Name);
-			// The count is fixed at five. WriteData and the checksum pass both rely on it.
-			campaigns = new Campaign[5];
-			ReadData();
+			try
+			{
+				data = stfs.Extract(((EmbeddedFileEntry)stfs.EmbeddedFiles[0]).Name);
+				// The count is fixed at five. WriteData and the checksum pass both rely on it.
+				campaigns = new Campaign[5];
+				ReadData();
+			}
+			catch
+			{
+				// No instance reaches the caller to close the container.
+				stfs.Close();
+				throw;
+			}
 		}
 		#endregion
 

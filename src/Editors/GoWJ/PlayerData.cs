@@ -123,19 +123,25 @@ namespace AfterLife.Editors.GoWJ {
 			this.xUID = xUID;
 			stfs = new Stfs(file, Isolib.STFSPackage.Endian.Big);
 			
-			byte[] data = stfs.Extract("PlayerStorage.dat");
-			
-			using (Reader reader = new Reader(DoAes256(data, false), MasterLib.IO.Endian.Big)) {
-				reader.Position = 0x14;
+			try {
+				byte[] data = stfs.Extract("PlayerStorage.dat");
 				
-				byte[] output = new byte[reader.ReadInt32()];
-				data = reader.ReadBytes((int) reader.Size - 24);
+				using (Reader reader = new Reader(DoAes256(data, false), MasterLib.IO.Endian.Big)) {
+					reader.Position = 0x14;
+					
+					byte[] output = new byte[reader.ReadInt32()];
+					data = reader.ReadBytes((int) reader.Size - 24);
+					
+					LZO.Decompress(data, (uint) data.Length, output, (uint) output.Length, 0x8);
+					system = new UeSystem(output);
+				}
 				
-				LZO.Decompress(data, (uint) data.Length, output, (uint) output.Length, 0x8);
-				system = new UeSystem(output);
+				ReadData();
+			} catch {
+				// No instance reaches the caller to close the container.
+				stfs.Close();
+				throw;
 			}
-			
-			ReadData();
 		}
 		
 		private void ReadData() {
@@ -184,7 +190,7 @@ namespace AfterLife.Editors.GoWJ {
 			byte[] raw = SaveData();
 			int rawLength = raw.Length;
 			
-			byte[] compressed = new byte[0x2000];
+			byte[] compressed = new byte[raw.Length + raw.Length / 16 + 67];
 			int compressedLength = (int)LZO.Compress(raw, (uint)raw.Length, compressed, (uint)compressed.Length, 26, 10);
 			Array.Resize<byte>(ref compressed, compressedLength);
 			

@@ -87,7 +87,7 @@ namespace AfterLife.Editors.GoWJ {
 			// dataGridViewTextBoxColumn12
 			// 
 			dataGridViewCellStyle82.Format = "N0";
-			dataGridViewCellStyle82.NullValue = "\"0\"";
+			dataGridViewCellStyle82.NullValue = "0";
 			this.dataGridViewTextBoxColumn12.DefaultCellStyle = dataGridViewCellStyle82;
 			this.dataGridViewTextBoxColumn12.Frozen = true;
 			this.dataGridViewTextBoxColumn12.HeaderText = "Value";

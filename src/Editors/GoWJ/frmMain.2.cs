@@ -1015,7 +1015,7 @@ namespace AfterLife.Editors.GoWJ
             // dataGridViewTextBoxColumn18
             // 
             dataGridViewCellStyle35.Format = "N0";
-            dataGridViewCellStyle35.NullValue = "\"0\"";
+            dataGridViewCellStyle35.NullValue = "0";
             dataGridViewTextBoxColumn18.DefaultCellStyle = dataGridViewCellStyle35;
             dataGridViewTextBoxColumn18.Frozen = true;
             dataGridViewTextBoxColumn18.HeaderText = "Value";

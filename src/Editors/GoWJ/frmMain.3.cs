@@ -515,7 +515,7 @@ namespace AfterLife.Editors.GoWJ
             this.dataGridViewTextBoxColumn23.SortMode = DataGridViewColumnSortMode.Programmatic;
             this.dataGridViewTextBoxColumn23.Width = 268;
             dataGridViewCellStyle40.Format = "N0";
-            dataGridViewCellStyle40.NullValue = "\"0\"";
+            dataGridViewCellStyle40.NullValue = "0";
             this.dataGridViewTextBoxColumn24.DefaultCellStyle = dataGridViewCellStyle40;
             this.dataGridViewTextBoxColumn24.Frozen = true;
             this.dataGridViewTextBoxColumn24.HeaderText = "Value";

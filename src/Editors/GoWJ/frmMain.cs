@@ -317,8 +317,8 @@ namespace AfterLife.Editors.GoWJ
                 {
                     var data = File.ReadAllBytes(ofd.FileName);
 
-                    var delflate = new byte[0x2000];
-                    var result = (int) LZO.Compress(data, (uint) data.Length, delflate, 9999, 0x1A, 0xA);
+                    var delflate = new byte[data.Length + data.Length / 16 + 67];
+                    var result = (int) LZO.Compress(data, (uint) data.Length, delflate, (uint) delflate.Length, 0x1A, 0xA);
                     var deflated = new byte[result + 24];
                     // Output is compressed size plus 24 header bytes, rounded up to 16 with zeros,
                     // plus a 4-byte trailer. For example, 100 compressed bytes give 124, then 128,

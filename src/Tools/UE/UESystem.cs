@@ -10,7 +10,7 @@ namespace AfterLife.Tools.UE
 
         public int EntriesCount
         {
-            get { return entries.Capacity; }
+            get { return entries.Count; }
         }
 
         public List<Entry> Entries
