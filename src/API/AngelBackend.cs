@@ -38,10 +38,10 @@ namespace AfterLife.API
             ReturnAngelCad retorno = JsonConvert.DeserializeObject<ReturnAngelCad>(response);
 
             // A missing model means failure; the first message of the first error field is
-            // returned, so a body with neither throws.
+            // returned, or the reply's message when there is no error field.
             if (retorno.model == null)
             {
-                return erroReturn.errors.FirstOrDefault().Value.FirstOrDefault();
+                return erroReturn.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? erroReturn.message;
             }
             else
             {
@@ -96,7 +96,7 @@ namespace AfterLife.API
             ReturnAngelCad retorno = JsonConvert.DeserializeObject<ReturnAngelCad>(response);
 
             if (retorno.model == null)
-                return erroReturn.errors.FirstOrDefault().Value.FirstOrDefault();
+                return erroReturn.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? erroReturn.message;
             else
                 return "Success";
         }

@@ -98,25 +98,24 @@ namespace AfterLife.API
                 // Desserializa informações
                 var jsonRet = JsonConvert.DeserializeObject<ReturnLoginRegistro>(result);
                 // A null model is treated as failure, and the first message of the first error
-                // entry is returned. If errors is null or empty, this throws outside the intended
-                // messages.
+                // entry is returned, or the reply's message when there is no error entry.
                 if (jsonRet.model == null)
                 {
-                    var firstOrDefault = jsonRetError.errors.FirstOrDefault();
-                    return firstOrDefault.Value.FirstOrDefault();
+                    var firstOrDefault = jsonRetError.errors?.FirstOrDefault();
+                    return firstOrDefault?.Value?.FirstOrDefault() ?? jsonRetError.message;
                 }
 
-                // Storing the token, saving and loading the user all run later on the main thread.
-                // The "Success" return can therefore precede CarregarUsuarioLogado.
+                // Salva Token obtido em local storage
+                if (Application.Current.Properties.ContainsKey("TokenAPI"))
+                {
+                    Application.Current.Properties.Remove("TokenAPI");
+                }
+                Application.Current.Properties.Add("TokenAPI", jsonRet.token);
+
+                // The token is stored before "Success" is returned; saving it and loading the user
+                // run later on the main thread, so the return can precede CarregarUsuarioLogado.
                 Device.BeginInvokeOnMainThread(async () =>
                     {
-                        // Salva Token obtido em local storage
-                        if (Application.Current.Properties.ContainsKey("TokenAPI"))
-                        {
-                            Application.Current.Properties.Remove("TokenAPI");
-                        }
-                        Application.Current.Properties.Add("TokenAPI", jsonRet.token);
-
                         // Persiste mudanças
                         await Application.Current.SavePropertiesAsync();
                         

@@ -107,19 +107,21 @@ namespace AfterLife.API
             {
                 // Failure returns before any line is sent, so no lines are posted for a secret the
                 // server did not create.
-                return json.errors.FirstOrDefault().Value.FirstOrDefault();
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
             }
 
             // Persiste linhas de mídia
+            var retorno = "Success";
             foreach (var linha in model.Linhas)
             {
-                // Line results are discarded. The method reports "Success" even when an individual
-                // line fails.
-                AdicionarSegredoLinha(linha, defaultReturn.model.uuid);
+                // Every line is sent; the first one the server rejects gives the returned message.
+                var retornoLinha = AdicionarSegredoLinha(linha, defaultReturn.model.uuid);
+                if (retorno == "Success")
+                    retorno = retornoLinha;
             }
             #endregion
 
-            return "Success";
+            return retorno;
         }
 
         /// <summary>
@@ -211,7 +213,7 @@ namespace AfterLife.API
 
             if (defaultReturn.model == null)
             {
-                return json.errors.FirstOrDefault().Value.FirstOrDefault();
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
             }
 
             return "Success";
@@ -237,8 +239,7 @@ namespace AfterLife.API
             var formContent = new MultipartFormDataContent();
             HttpContent nameContent = new StringContent(model.name);
             HttpContent descriptionContent = new StringContent(model.description);
-            // Unlike creation, gif is not matched here, so a gif image on edit sends no image
-            // part.
+            // As on creation, the image part is named by the matching extension.
             if (model.BytesImage != null)
             {
                 HttpContent arrayImageContent = new ByteArrayContent(model.BytesImage);
@@ -248,6 +249,8 @@ namespace AfterLife.API
                     formContent.Add(arrayImageContent, "image", "env.jpeg");
                 if (model.image.Contains("png"))
                     formContent.Add(arrayImageContent, "image", "env.png");
+                if (model.image.Contains("gif"))
+                    formContent.Add(arrayImageContent, "image", "env.gif");
             }
             formContent.Add(nameContent, "name");
             formContent.Add(descriptionContent, "description");
@@ -267,32 +270,39 @@ namespace AfterLife.API
             // Testa se modelo retornado não é nulo
             if (defaultReturn.model == null)
             {
-                return json.errors.FirstOrDefault().Value.FirstOrDefault();
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
             }
 
             // Inserir/atualizar linhas se necessário
+            // Every line is sent; the first one the server rejects gives the returned message.
+            var retorno = "Success";
             foreach (var linha in model.Linhas)
             {
+                string retornoLinha;
                 // Guid.Empty is the marker for a line not yet stored remotely.
                 if (linha.Id != Guid.Empty)
-                    EditarLinha(linha, defaultReturn.model.uuid);
+                    retornoLinha = EditarLinha(linha, defaultReturn.model.uuid);
                 else
-                    AdicionarSegredoLinha(linha, defaultReturn.model.uuid);
+                    retornoLinha = AdicionarSegredoLinha(linha, defaultReturn.model.uuid);
+                if (retorno == "Success")
+                    retorno = retornoLinha;
             }
             // Excluir linhas se necessário
             foreach (var lid in model.MarcadoExclusao)
             {
-                ExcluirLinha(lid, defaultReturn.model.uuid);
+                var retornoLinha = ExcluirLinha(lid, defaultReturn.model.uuid);
+                if (retorno == "Success")
+                    retorno = retornoLinha;
             }
             #endregion
 
-            return "Success";
+            return retorno;
         }
 
         /// <summary>
         /// Envia requisição para exclusão de uma linha
         /// </summary>
-        private static void ExcluirLinha(Guid messageId, Guid segredoId)
+        private static string ExcluirLinha(Guid messageId, Guid segredoId)
         {
             var tokenApi = Application.Current.Properties["TokenAPI"] as string;
             var handler = new HttpClient()
@@ -305,14 +315,20 @@ namespace AfterLife.API
 
             var result = handler.DeleteAsync($"{URLs.SegredoUrl}/{segredoId.ToString()}/message/{messageId}").Result.Content.ReadAsStringAsync().Result;
 
-            JsonConvert.DeserializeObject<ErrorReturn>(result);
-            JsonConvert.DeserializeObject<ReturnDefaultCadastro<SegredoModel>>(result);
+            var json = JsonConvert.DeserializeObject<ErrorReturn>(result);
+            var defaultReturn = JsonConvert.DeserializeObject<ReturnDefaultCadastro<SegredoModel>>(result);
+
+            // As in DeleteMoveToTrash, a deletion succeeds by its status.
+            if (defaultReturn.status == null)
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+
+            return "Success";
         }
 
         /// <summary>
         /// Envia requisição para edição de uma linha
         /// </summary>
-        private static void EditarLinha(SegredoLinhaModel model, Guid segredoId)
+        private static string EditarLinha(SegredoLinhaModel model, Guid segredoId)
         {
             var tokenApi = Application.Current.Properties["TokenAPI"] as string;
             var handler = new HttpClient()
@@ -352,8 +368,13 @@ namespace AfterLife.API
             var result = handler.PostAsync($"{URLs.SegredoUrl}/{segredoId.ToString()}/message/{model.Id}", formContent).Result.Content.ReadAsStringAsync().Result;
 
             // Converte resultado obtido
-            JsonConvert.DeserializeObject<ErrorReturn>(result);
-            JsonConvert.DeserializeObject<ReturnDefaultCadastro<ReturnLinhaModel>>(result);
+            var json = JsonConvert.DeserializeObject<ErrorReturn>(result);
+            var defaultReturn = JsonConvert.DeserializeObject<ReturnDefaultCadastro<ReturnLinhaModel>>(result);
+
+            if (defaultReturn.model == null)
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+
+            return "Success";
         }
 
         /// <summary>
@@ -384,7 +405,7 @@ namespace AfterLife.API
             // secret.
             if (defaultReturn.status == null)
             {
-                return json.errors.FirstOrDefault().Value.FirstOrDefault();
+                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
             }
             #endregion
 

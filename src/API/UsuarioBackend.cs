@@ -52,13 +52,13 @@ namespace AfterLife.API
             var result = client.PostAsync($"{URLs.UserUrl}", content).Result.Content.ReadAsStringAsync().Result;
             // The reply is parsed both ways. A null model means failure, and then the first
             // message of the first error field is returned. For example, errors {"email":
-            // ["taken"]} gives "taken".
+            // ["taken"]} gives "taken". Without error fields, the reply's message is returned.
             var returnError = JsonConvert.DeserializeObject<ErrorReturn>(result);
             var returnModel = JsonConvert.DeserializeObject<ReturnLoginRegistro>(result);
 
             if (returnModel.model == null)
             {
-                return returnError.errors.FirstOrDefault().Value.FirstOrDefault();
+                return returnError.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? returnError.message;
             }
 
             return "Success";
@@ -78,11 +78,13 @@ namespace AfterLife.API
         	client.DefaultRequestHeaders.Add("Accept", "application/json");
             client.DefaultRequestHeaders.TryAddWithoutValidation("Content-Type", "application/json");
             client.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", string.Format("Bearer {0}", tokenStorage));
-            var result = client
-                .DeleteAsync($"{URLs.MeUrl}").Result.Content.ReadAsStringAsync().Result;
+            var response = client.DeleteAsync($"{URLs.MeUrl}").Result;
+            var result = response.Content.ReadAsStringAsync().Result;
 
-            // The reply is not examined, so "Success" is returned whenever the request completes
-            // without throwing.
+            // A rejected request (an expired token, a server failure) returns the reply's message.
+            if (!response.IsSuccessStatusCode)
+                return JsonConvert.DeserializeObject<ErrorReturn>(result)?.message ?? response.ReasonPhrase;
+
             return "Success";
         }
 
@@ -111,7 +113,7 @@ namespace AfterLife.API
                 
             if (returnModel.model == null)
             {
-                return returnError.errors.FirstOrDefault().Value.FirstOrDefault();
+                return returnError.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? returnError.message;
             }
 
             return "Success";

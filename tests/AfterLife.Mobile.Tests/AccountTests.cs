@@ -65,6 +65,8 @@ public class AccountTests
         phone.Until(() => phone.Current is LoginPage, "back on the login page");
         lock (phone.Store) Assert.Equal("09/07/1988", phone.Store.FindByEmail("bia@example.com").birth_date);
 
+        // A login returns with its token stored: a call right after it, before the main thread runs, has it.
+        phone.Ui(() => { Assert.Equal("Success", LoginBackend.Logar("bia@example.com", "s3cret", "test-device")); AngelBackend.GetAll(); });
         var perfil = SignIn("bia@example.com", "s3cret");
         Assert.Equal("Bia Costa", perfil.Usuario.full_name);
         lock (phone.Store) Assert.Contains("test-device", phone.Store.FindByEmail("bia@example.com").devices.Keys);
@@ -131,6 +133,11 @@ public class AccountTests
         Assert.Equal(("Eva Maria", "11 5555-0000", new DateTime(1985, 3, 4), "pw"),
             (lido.first_name, lido.phone, lido.DataAniversario, phone.Store.FindByEmail("eva@example.com").password));
 
+        // An expired session gets the reply's message, which has no error fields.
+        lock (phone.Store) phone.Store.Tokens.Clear();
+        phone.Ui(() => perfil.SalvarPerfilCommand.Execute(null));
+        phone.Until(() => phone.Dialogs.Contains("[error] Unauthenticated."), "expired session message");
+
         phone.Ui(() => ((IMenuItemController)((HomeTabbed)phone.Current).Children.OfType<PerfilPage>().Single().ToolbarItems.Single()).Activate());
         phone.Until(() => phone.Current is LoginPage, "logged out");
     }
@@ -139,9 +146,17 @@ public class AccountTests
     public void Deleting_the_account_removes_it_and_logs_out()
     {
         phone.AddUser("fabio@example.com", "pw");
-        phone.Start(answers: "y\n");
+        phone.Start(answers: "y\ny\n");
         var perfil = SignIn("fabio@example.com", "pw");
         var token = phone.Ui(() => (string)Application.Current.Properties["TokenAPI"]);
+
+        // With the session expired the deletion is refused: the reply's message shows and the account stays.
+        string uuid;
+        lock (phone.Store) { uuid = phone.Store.Tokens[token]; phone.Store.Tokens.Remove(token); }
+        phone.Ui(() => perfil.DeleteAccountCommand.Execute(null));
+        phone.Until(() => phone.Dialogs.Contains("[error] Unauthenticated."), "expired session message");
+        Assert.IsType<HomeTabbed>(phone.Current);
+        lock (phone.Store) phone.Store.Tokens[token] = uuid;
 
         phone.Ui(() => perfil.DeleteAccountCommand.Execute(null));
         phone.Until(() => phone.Current is LoginPage, "logged out");

@@ -118,5 +118,12 @@ public class AngelTests
         phone.Ui(() => vm.DeleteAngelCommand.Execute(null));
         phone.Until(() => phone.Dialogs.Contains("[error] Anjo não encontrado"), "delete failure message");
         Assert.Equal("Ana Souza", phone.Ui(() => vm.Anjo.first_name));
+
+        // An expired session's reply has only a message, which is shown.
+        phone.Ui(() => App.NavigationPage.PopAsync());
+        vm = Abrir();
+        lock (phone.Store) phone.Store.Tokens.Clear();
+        phone.Ui(() => { vm.Anjo.first_name = "Caio Reis"; vm.Anjo.phone = "11 4444"; vm.Anjo.email = "caio@example.com"; vm.SalvarAnjoCommand.Execute(null); });
+        phone.Until(() => phone.Dialogs.Contains("[error] Unauthenticated."), "expired session message");
     }
 }

@@ -62,6 +62,11 @@ public class LifeboxTests
         phone.Ui(() => pedido.EnviarCommand.Execute(null));
         phone.Until(() => phone.Dialogs.Contains("[error] The number field is required when file is not present."), "refused");
         Assert.IsType<SolicitacaoObito>(phone.Current);
+        // A refusal holding only a message (A no longer names B) is shown as well.
+        lock (phone.Store) anjo.email = "other@example.com";
+        phone.Ui(() => { pedido.CertObito = "1"; pedido.EnviarCommand.Execute(null); });
+        phone.Until(() => phone.Dialogs.Contains("[error] Usuário não encontrado"), "refused by message");
+        lock (phone.Store) anjo.email = "Bela@example.com";
         phone.Ui(() => pedido.CancelCommand.Execute(null));
         phone.Until(() => phone.Current is HomeTabbed, "request cancelled");
 
