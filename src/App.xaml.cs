@@ -65,6 +65,10 @@ namespace AfterLife
                 {
                     Acr.UserDialogs.UserDialogs.Instance?.Toast(
                         "Não foi possível se conectar. Verifique sua conexão com a internet e tente novamente");
+                    // The login page is still shown, so the user can sign in once connected.
+                    NavigationPage = new NavigationPage(new LoginPage(firebaseToken));
+                    NavigationPage.BarTextColor = Color.White;
+                    Current.MainPage = NavigationPage;
                 }
             }
             else

@@ -25,13 +25,12 @@ namespace AfterLife.Services
         }
 
         /// <summary>
-        /// Gives the file a new name beside it. The original is kept, since its owner (the audio
-        /// recorder) reads it again afterwards.
+        /// Gives the file a new name beside it.
         /// </summary>
         public void ChangeFileName(string fullpath, string filename, out string pathResult)
         {
             pathResult = Path.Combine(Path.GetDirectoryName(fullpath), filename);
-            File.Copy(fullpath, pathResult, true);
+            File.Move(fullpath, pathResult);
         }
     }
 }

@@ -10,6 +10,7 @@ namespace Plugin.Media.Abstractions
     {
         bool IsCameraAvailable { get; }
         bool IsTakePhotoSupported { get; }
+        bool IsPickPhotoSupported { get; }
         Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null);
         Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options);
     }

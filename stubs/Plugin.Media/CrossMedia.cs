@@ -17,6 +17,7 @@ namespace Plugin.Media
     {
         public bool IsCameraAvailable => true;
         public bool IsTakePhotoSupported => true;
+        public bool IsPickPhotoSupported => true;
 
         public Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null) => Task.FromResult(Ask("photo from the gallery"));
 

@@ -137,6 +137,12 @@ public class AccountTests
         lock (phone.Store) phone.Store.Tokens.Clear();
         phone.Ui(() => perfil.SalvarPerfilCommand.Execute(null));
         phone.Until(() => phone.Dialogs.Contains("[error] Unauthenticated."), "expired session message");
+        // Without network the save fails with the app's message, and the loading dialog closes.
+        phone.Offline(() =>
+        {
+            phone.Ui(() => perfil.SalvarPerfilCommand.Execute(null));
+            phone.Until(() => phone.Dialogs.EndsWith("[loading done]\n[error] Ocorreu um erro ao salvar sua conta. Verifique sua conexão e tente novamente\n"), "no-network message");
+        });
 
         phone.Ui(() => ((IMenuItemController)((HomeTabbed)phone.Current).Children.OfType<PerfilPage>().Single().ToolbarItems.Single()).Activate());
         phone.Until(() => phone.Current is LoginPage, "logged out");
@@ -146,7 +152,7 @@ public class AccountTests
     public void Deleting_the_account_removes_it_and_logs_out()
     {
         phone.AddUser("fabio@example.com", "pw");
-        phone.Start(answers: "y\ny\n");
+        phone.Start(answers: "y\ny\ny\n");
         var perfil = SignIn("fabio@example.com", "pw");
         var token = phone.Ui(() => (string)Application.Current.Properties["TokenAPI"]);
 
@@ -157,6 +163,11 @@ public class AccountTests
         phone.Until(() => phone.Dialogs.Contains("[error] Unauthenticated."), "expired session message");
         Assert.IsType<HomeTabbed>(phone.Current);
         lock (phone.Store) phone.Store.Tokens[token] = uuid;
+        phone.Offline(() =>
+        {
+            phone.Ui(() => perfil.DeleteAccountCommand.Execute(null));
+            phone.Until(() => phone.Dialogs.EndsWith("[loading done]\n[error] Ocorreu um erro ao deletar sua conta. Verifique sua conexão e tente novamente\n"), "no-network message");
+        });
 
         phone.Ui(() => perfil.DeleteAccountCommand.Execute(null));
         phone.Until(() => phone.Current is LoginPage, "logged out");
@@ -176,6 +187,11 @@ public class AccountTests
         Assert.Null(Modal);
         var renovado = phone.Ui(() => (string)Application.Current.Properties["TokenAPI"]);
         Assert.NotEqual(token, renovado);
+
+        // Without network the token can't be checked: the login page shows, under a notice.
+        phone.Offline(() => phone.Start(keepProperties: true));
+        Assert.IsType<LoginPage>(phone.Current);
+        Assert.Contains("[toast] Não foi possível se conectar", phone.Dialogs);
 
         lock (phone.Store) phone.Store.Tokens.Remove(renovado);
         phone.Start(keepProperties: true);

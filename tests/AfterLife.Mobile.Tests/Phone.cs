@@ -22,7 +22,7 @@ namespace AfterLife.Mobile.Tests;
 public sealed class Phone : IDisposable, ICollectionFixture<Phone>
 {
     public Store Store { get; } = new();
-    readonly WebApplication server;
+    WebApplication server;
     StringWriter screen;
 
     public Phone()
@@ -83,6 +83,19 @@ public sealed class Phone : IDisposable, ICollectionFixture<Phone>
         var user = new User { first_name = "Ana", last_name = "Lima", email = email, password = password, birth_date = "02/03/1991" };
         lock (Store) Store.Users.Add(user);
         return user;
+    }
+
+    /// <summary>Runs the action with the backend unreachable, as on a phone without network, then brings it back at the same address.</summary>
+    public void Offline(Action action)
+    {
+        var url = server.Urls.First();
+        server.StopAsync().GetAwaiter().GetResult();
+        try { action(); }
+        finally
+        {
+            server = Api.Build(new[] { "--urls", url }, Store);
+            server.StartAsync().GetAwaiter().GetResult();
+        }
     }
 
     public void Dispose() => server.StopAsync().GetAwaiter().GetResult();

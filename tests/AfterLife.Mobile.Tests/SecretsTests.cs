@@ -152,6 +152,15 @@ public partial class SecretsTests
         phone.Ui(() => ((IMenuItemController)phone.Current.ToolbarItems.Single(t => t.Text == "Save")).Activate());
         phone.Until(() => phone.Dialogs.Contains("[error] Segredo não encontrado"), "the line's refusal shown");
         Assert.IsType<NewSecretPage>(phone.Current);
+
+        // Without network the secret opens with no lines and says why.
+        phone.Ui(() => App.NavigationPage.PopAsync());
+        phone.Offline(() =>
+        {
+            phone.Ui(() => page.FindByName<ListView>("SecretsListView").NotifyRowTapped(0));
+            phone.Until(() => phone.Dialogs.Contains("[error] Ocorreu um erro ao carregar o segredo"), "no-network message");
+        });
+        Assert.Empty(phone.Ui(() => Detalhe.SegredosLinha));
     }
 
     [Fact]
@@ -167,6 +176,14 @@ public partial class SecretsTests
         Assert.Contains("[alert] Informe uma descrição", phone.Dialogs);
         Assert.IsType<NewSecretPage>(phone.Current);
         lock (phone.Store) Assert.DoesNotContain(phone.Store.Secrets, s => s.owner == user.uuid);
+
+        // Send on the angels page before its contacts arrive (the backend is held) goes back.
+        lock (phone.Store)
+        {
+            phone.Ui(() => App.NavigationPage.PushAsync(new SelectAngels(Detalhe.SegredoAtual)));
+            phone.Ui(() => ((SelectAngelsViewModel)phone.Current.BindingContext).EnviarCommand.Execute(null));
+            phone.Until(() => phone.Current is NewSecretPage, "back on the secret");
+        }
     }
 
     [Fact]
@@ -220,5 +237,18 @@ public partial class SecretsTests
         Assert.Equal(new[] { ("b", 0), ("a", 1), ("c", 2) }, vm.SegredosLinha.Select(l => (l.Mensagem, l.Sequencia)));
         phone.Ui(() => vm.NovaLinhaTexto("d"));
         Assert.Equal(3, vm.SegredosLinha.Last().Sequencia);
+
+        // Play on a second audio line while the first plays: the second plays, then pauses.
+        var wav = Path.GetTempFileName();
+        var header = new byte[44];
+        (header[28], header[40]) = (1, 100);
+        File.WriteAllBytes(wav, header);
+        var (a, b) = phone.Ui(() => (new SegredoLinhaModel { AudioPath = wav }, new SegredoLinhaModel { AudioPath = wav }));
+        foreach (var linha in new[] { a, b, b })
+        {
+            var tocando = !linha.IsPlaying;
+            phone.Ui(() => linha.ReproducePauseCommand.Execute(null));
+            phone.Until(() => linha.IsPlaying == tocando, "play or pause");
+        }
     }
 }

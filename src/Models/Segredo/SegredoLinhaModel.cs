@@ -266,7 +266,9 @@ namespace AfterLife.Models.Segredo
         /// </summary>
         private void ReproducePause()
         {
-            if(player.IsPlaying())
+            // The player is shared by every row, so this row's own flag tells whether it is the one
+            // playing.
+            if(IsPlaying)
             {
                 player.Pause();
                 Device.BeginInvokeOnMainThread(

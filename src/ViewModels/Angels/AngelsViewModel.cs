@@ -50,10 +50,17 @@ namespace AfterLife.ViewModels.Angels
 
         public async void RefreshAngels()
         {
-            // Replaces the whole collection rather than filling it, so the property change below
-            // is what makes the view rebind.
-            await Task.Run(() => { ListaAnjos = new ObservableRangeCollection<AnjoModel>(AngelBackend.GetAll()); });
-            OnPropertyChanged("ListaAnjos");
+            try
+            {
+                // Replaces the whole collection rather than filling it, so the property change
+                // below is what makes the view rebind.
+                await Task.Run(() => { ListaAnjos = new ObservableRangeCollection<AnjoModel>(AngelBackend.GetAll()); });
+                OnPropertyChanged("ListaAnjos");
+            }
+            catch (Exception)
+            {
+                // As on the Secrets tab, a failed load keeps the list shown.
+            }
         }
     }
 }

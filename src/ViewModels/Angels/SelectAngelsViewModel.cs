@@ -46,8 +46,10 @@ namespace AfterLife.ViewModels.Angels
             EnviarCommand = new Command(() =>
                                         {
                                             // Overwrites the allowed list with the currently
-                                            // ticked contacts, so unticking one removes it.
-                                            SegredoAtual.AnjosPermitidos = ListaAnjos.Where(a => a.Selecionado).ToList();
+                                            // ticked contacts, so unticking one removes it. Before
+                                            // the contacts are loaded nothing can be unticked.
+                                            if (ListaAnjos != null)
+                                                SegredoAtual.AnjosPermitidos = ListaAnjos.Where(a => a.Selecionado).ToList();
                                             App.NavigationPage.PopAsync();
                                         });
         }

@@ -75,10 +75,12 @@ namespace AfterLife.ViewModels.Liberacao
                     FileName = Path.GetFileNameWithoutExtension(FileData.Path) + Path.GetExtension(FileData.Path);
 
                     using (var memoryStream = new MemoryStream())
+                    using (var stream = FileData.GetStream())
                     {
-                        FileData.GetStream().CopyTo(memoryStream);
+                        stream.CopyTo(memoryStream);
                         FileArray = memoryStream.ToArray();
                     }
+                    FileData.Dispose();
                     
                     OnPropertyChanged(nameof(FileName));
                 }
@@ -102,6 +104,7 @@ namespace AfterLife.ViewModels.Liberacao
             catch (Exception e)
             {
                 UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.ShowError("Ocorreu um erro ao enviar o certificado. Verifique sua conexão e tente novamente", 2000);
             }
         }
 
@@ -111,8 +114,8 @@ namespace AfterLife.ViewModels.Liberacao
         /// </summary>
         private void EnviarInThread()
         {
-            // UsuarioAtual must be set before sending, otherwise this throws and Enviar only hides
-            // the loading dialog.
+            // UsuarioAtual must be set before sending, otherwise this throws and Enviar hides the
+            // loading dialog and shows its error.
             var retorno =LifeboxBackend.EnviarCertificado(FileName,FileArray,UsuarioAtual.uuid,CertObito);
 
             // Any reply other than "success" (case-insensitive) is shown to the user as the error

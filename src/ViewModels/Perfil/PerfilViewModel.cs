@@ -74,7 +74,8 @@ namespace AfterLife.ViewModels.Perfil
             }
             catch (Exception)
             {
-              
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.ShowError("Ocorreu um erro ao salvar sua conta. Verifique sua conexão e tente novamente", 2000);
             }
            
         }
@@ -130,7 +131,8 @@ namespace AfterLife.ViewModels.Perfil
             }
             catch (Exception)
             {
-               
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.ShowError("Ocorreu um erro ao deletar sua conta. Verifique sua conexão e tente novamente", 2000);
             }
         }
         

@@ -51,7 +51,7 @@ namespace AfterLife.ViewModels.Registro
                     var ret = UsuarioBackend.NovoUsuario(new UsuarioModel()
                     {
                         address = Endereco,
-                        birth_date = DataNascimento.ToString("dd/MM/yyyy"),
+                        birth_date = DataNascimento.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                         cpf = CPF,
                         email = Email,
                         first_name = Nome,

@@ -113,10 +113,12 @@ namespace AfterLife.ViewModels.Segredos
                 return;
             SegredoAtual.image = file.Path;
             using (var mStream = new MemoryStream())
+            using (var stream = file.GetStream())
             {
-                file.GetStream().CopyTo(mStream);
+                stream.CopyTo(mStream);
                 SegredoAtual.BytesImage = mStream.ToArray();
             }
+            file.Dispose();
             OnPropertyChanged("SegredoAtual");
             OnPropertyChanged("image");
         }
@@ -151,9 +153,8 @@ namespace AfterLife.ViewModels.Segredos
 
         public async void Galeria()
         {
-            // The gallery option is skipped when the device cannot take photos, even though it
-            // only picks an existing one.
-            if (!CrossMedia.Current.IsTakePhotoSupported)
+            // The gallery option is skipped when the device cannot pick photos.
+            if (!CrossMedia.Current.IsPickPhotoSupported)
             {
                 return;
             }
@@ -164,10 +165,12 @@ namespace AfterLife.ViewModels.Segredos
                 return;
 
             using (var mStream = new MemoryStream())
+            using (var stream = file.GetStream())
             {
-                file.GetStream().CopyTo(mStream);
+                stream.CopyTo(mStream);
                 NovaLinhaImagem(file.Path, mStream.ToArray());
             };
+            file.Dispose();
         }
 
         void Plus()
@@ -414,10 +417,11 @@ namespace AfterLife.ViewModels.Segredos
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     UserDialogs.Instance.HideLoading();
+                    UserDialogs.Instance.ShowError("Ocorreu um erro ao carregar o segredo. Verifique sua conexão e tente novamente", 2000);
                 });
             }
-            // If loading failed, lista stays null here.
-            SegredosLinha = new ObservableRangeCollection<SegredoLinhaModel>(lista);
+            // If loading failed, lista stays null here and the secret shows no entries.
+            SegredosLinha = new ObservableRangeCollection<SegredoLinhaModel>(lista ?? new List<SegredoLinhaModel>());
 
             IsEditable = editavel;
             SegredoAtual = model;

@@ -138,7 +138,7 @@ namespace AfterLife.Views.Secrets.Novo
                 // so no audio entry is added.
                 if (stream == null || stream.Length == 0 || string.IsNullOrEmpty(arquivo))
                 {
-
+                    stream?.Dispose();
 
                     await DisplayAlert("Atenção", "Audio não capturado, tente novamente", "Ok");
 
@@ -147,16 +147,16 @@ namespace AfterLife.Views.Secrets.Novo
 
                 
 
-                var novonome = $"Audio{DateTime.Now:dd_MM_yyyy_hh_mm_ss}.wav";
+                var novonome = $"Audio{DateTime.Now:dd_MM_yyyy_HH_mm_ss}.wav";
                 Xamarin.Forms.DependencyService.Get<IFileService>().ChangeFileName(arquivo, novonome,out string path);
 
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    // A second stream is opened here, so the entry's bytes are read after the file
-                    // has been renamed.
-                    this.recorder.GetAudioFileStream().CopyTo(ms);
+                    // The stream opened before the rename still reads the recording.
+                    stream.CopyTo(ms);
                     viewmodel.NovaLinhaAudio(path, ms.ToArray());
                 }
+                stream.Dispose();
             }
             catch (Exception ex)
             {
