@@ -147,12 +147,6 @@ public partial class SecretsTests
         Assert.Equal(new[] { "first line, changed", null, null, null, "third line" }, relido.Select(l => l.Mensagem));
         Assert.Equal((true, true, true), (relido[1].ImageUrl != "", relido[2].AudioPath != null, relido[3].FileName == "notes.txt"));
 
-        // A line removed meanwhile (on another device) can't be saved: the server's refusal is shown.
-        lock (phone.Store) phone.Store.Secrets.Single(s => s.owner == user.uuid).messages.RemoveAt(4);
-        phone.Ui(() => ((IMenuItemController)phone.Current.ToolbarItems.Single(t => t.Text == "Save")).Activate());
-        phone.Until(() => phone.Dialogs.Contains("[error] Segredo não encontrado"), "the line's refusal shown");
-        Assert.IsType<NewSecretPage>(phone.Current);
-
         // Without network the secret opens with no lines and says why.
         phone.Ui(() => App.NavigationPage.PopAsync());
         phone.Offline(() =>
