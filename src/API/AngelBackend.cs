@@ -41,7 +41,7 @@ namespace AfterLife.API
             // returned, or the reply's message when there is no error field.
             if (retorno.model == null)
             {
-                return erroReturn.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? erroReturn.message;
+                return erroReturn.FirstMessage;
             }
             else
             {
@@ -96,7 +96,7 @@ namespace AfterLife.API
             ReturnAngelCad retorno = JsonConvert.DeserializeObject<ReturnAngelCad>(response);
 
             if (retorno.model == null)
-                return erroReturn.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? erroReturn.message;
+                return erroReturn.FirstMessage;
             else
                 return "Success";
         }

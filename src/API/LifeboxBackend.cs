@@ -163,7 +163,7 @@ namespace AfterLife.API
             {
                 // Failure returns the first server error message; success returns the literal
                 // "Success".
-                return erroReturn.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? erroReturn.message;
+                return erroReturn.FirstMessage;
             }
             else
             {

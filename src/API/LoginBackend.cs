@@ -101,8 +101,7 @@ namespace AfterLife.API
                 // entry is returned, or the reply's message when there is no error entry.
                 if (jsonRet.model == null)
                 {
-                    var firstOrDefault = jsonRetError.errors?.FirstOrDefault();
-                    return firstOrDefault?.Value?.FirstOrDefault() ?? jsonRetError.message;
+                    return jsonRetError.FirstMessage;
                 }
 
                 // Salva Token obtido em local storage

@@ -107,7 +107,7 @@ namespace AfterLife.API
             {
                 // Failure returns before any line is sent, so no lines are posted for a secret the
                 // server did not create.
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
             }
 
             // Persiste linhas de mídia
@@ -213,7 +213,7 @@ namespace AfterLife.API
 
             if (defaultReturn.model == null)
             {
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
             }
 
             return "Success";
@@ -270,7 +270,7 @@ namespace AfterLife.API
             // Testa se modelo retornado não é nulo
             if (defaultReturn.model == null)
             {
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
             }
 
             // Inserir/atualizar linhas se necessário
@@ -320,7 +320,7 @@ namespace AfterLife.API
 
             // As in DeleteMoveToTrash, a deletion succeeds by its status.
             if (defaultReturn.status == null)
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
 
             return "Success";
         }
@@ -372,7 +372,7 @@ namespace AfterLife.API
             var defaultReturn = JsonConvert.DeserializeObject<ReturnDefaultCadastro<ReturnLinhaModel>>(result);
 
             if (defaultReturn.model == null)
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
 
             return "Success";
         }
@@ -405,7 +405,7 @@ namespace AfterLife.API
             // secret.
             if (defaultReturn.status == null)
             {
-                return json.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? json.message;
+                return json.FirstMessage;
             }
             #endregion
 

@@ -58,7 +58,7 @@ namespace AfterLife.API
 
             if (returnModel.model == null)
             {
-                return returnError.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? returnError.message;
+                return returnError.FirstMessage;
             }
 
             return "Success";
@@ -113,7 +113,7 @@ namespace AfterLife.API
                 
             if (returnModel.model == null)
             {
-                return returnError.errors?.FirstOrDefault().Value?.FirstOrDefault() ?? returnError.message;
+                return returnError.FirstMessage;
             }
 
             return "Success";

@@ -32,15 +32,20 @@ namespace AfterLife.Tools
 		}
 
 		/// <summary>
+		///   The most LZO1X can grow data of this length: len/16 + 67 bytes more.
+		/// </summary>
+		public static int MaxCompressedLength(int length) => length + length / 16 + 67;
+
+		/// <summary>
 		///   Compresses srcLength bytes of src into dst with LZO1X-1 and returns the compressed length.
 		///   The callers pass fixed method and level values (0x1A, 0xA); LZO1X is the only method
 		///   their data uses, so they do not change the output.
 		/// </summary>
 		public static uint Compress(byte[] src, uint srcLength, byte[] dst, uint dstLength, int method, int level)
 		{
-			// LZO1X can grow incompressible data by up to len/16 + 67 bytes; compress into room for
-			// that and copy the result out, so dst's real size is never overrun.
-			byte[] output = new byte[srcLength + srcLength / 16 + 67];
+			// Compress into room for the largest output and copy the result out, so dst's real size
+			// is never overrun.
+			byte[] output = new byte[MaxCompressedLength((int)srcLength)];
 			UIntPtr length = (UIntPtr)output.Length;
 			int result = lzo1x_1_compress(src, (UIntPtr)srcLength, output, ref length, new byte[WorkMemorySize]);
 			uint compressed = (uint)length;

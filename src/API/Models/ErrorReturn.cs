@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace AfterLife.API.Models
 {
@@ -10,5 +11,11 @@ namespace AfterLife.API.Models
     {
         public string message { get; set; }
         public Dictionary<string, List<string>> errors { get; set; }
+
+        /// <summary>
+        /// The first message of the first error entry, or the reply's message when there is none
+        /// (an expired session, a server failure).
+        /// </summary>
+        public string FirstMessage => errors?.FirstOrDefault().Value?.FirstOrDefault() ?? message;
     }
 }

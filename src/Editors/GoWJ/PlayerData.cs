@@ -190,7 +190,7 @@ namespace AfterLife.Editors.GoWJ {
 			byte[] raw = SaveData();
 			int rawLength = raw.Length;
 			
-			byte[] compressed = new byte[raw.Length + raw.Length / 16 + 67];
+			byte[] compressed = new byte[LZO.MaxCompressedLength(raw.Length)];
 			int compressedLength = (int)LZO.Compress(raw, (uint)raw.Length, compressed, (uint)compressed.Length, 26, 10);
 			Array.Resize<byte>(ref compressed, compressedLength);
 			

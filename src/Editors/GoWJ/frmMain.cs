@@ -317,7 +317,7 @@ namespace AfterLife.Editors.GoWJ
                 {
                     var data = File.ReadAllBytes(ofd.FileName);
 
-                    var delflate = new byte[data.Length + data.Length / 16 + 67];
+                    var delflate = new byte[LZO.MaxCompressedLength(data.Length)];
                     var result = (int) LZO.Compress(data, (uint) data.Length, delflate, (uint) delflate.Length, 0x1A, 0xA);
                     var deflated = new byte[result + 24];
                     // Output is compressed size plus 24 header bytes, rounded up to 16 with zeros,
